@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace QuavaNex.drabeto {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://renbevo/drabeto")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwEstmov))]
+    public abstract class dwEstMovTemplate : abstractTemplate {
+    }
+}

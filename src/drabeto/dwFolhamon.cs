@@ -1,0 +1,64 @@
+namespace QuavaNex.drabeto {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://renbevo/drabeto")]
+    public partial class dwFolhamon : dwFolhamonTemplate {
+        
+        private dwFolha dwFolhaField;
+        
+        private dwFolhamoncomp[] dwFolhamoncompsField;
+        
+        private long idFolhamonField;
+        
+        private omProduto omProdutoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public dwFolha dwFolha {
+            get {
+                return this.dwFolhaField;
+            }
+            set {
+                this.dwFolhaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dwFolhamoncomps", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public dwFolhamoncomp[] dwFolhamoncomps {
+            get {
+                return this.dwFolhamoncompsField;
+            }
+            set {
+                this.dwFolhamoncompsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long idFolhamon {
+            get {
+                return this.idFolhamonField;
+            }
+            set {
+                this.idFolhamonField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public omProduto omProduto {
+            get {
+                return this.omProdutoField;
+            }
+            set {
+                this.omProdutoField = value;
+            }
+        }
+    }
+}

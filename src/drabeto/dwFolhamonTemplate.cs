@@ -1,0 +1,13 @@
+namespace QuavaNex.drabeto {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://renbevo/drabeto")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamon))]
+    public abstract partial class dwFolhamonTemplate {
+    }
+}

@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+namespace QuavaNex.drabeto {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapEstmppa))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://renbevo/drabeto")]
+    public abstract partial class ttSapEstmppaTemplate {
+    }
+}
+
+#pragma warning restore 1591

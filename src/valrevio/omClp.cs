@@ -1,0 +1,216 @@
+namespace QuavaNex.valrevio {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms/valrevio")]
+    public partial class omClp {
+        
+        private string cdClpField;
+        
+        private string dsClpField;
+        
+        private string dsCurtaField;
+        
+        private System.DateTime dtCadastroField;
+        
+        private bool dtCadastroFieldSpecified;
+        
+        private System.DateTime dtRevisaoField;
+        
+        private bool dtRevisaoFieldSpecified;
+        
+        private System.DateTime dtStativoField;
+        
+        private bool dtStativoFieldSpecified;
+        
+        private long idClpField;
+        
+        private omPt[] omPtsField;
+        
+        private omUsr omUsrByIdUsrrevisaoField;
+        
+        private omUsr omUsrByIdUsrstativoField;
+        
+        private long revisaoField;
+        
+        private bool revisaoFieldSpecified;
+        
+        private sbyte stAtivoField;
+        
+        private bool stAtivoFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string cdClp {
+            get {
+                return this.cdClpField;
+            }
+            set {
+                this.cdClpField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dsClp {
+            get {
+                return this.dsClpField;
+            }
+            set {
+                this.dsClpField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dsCurta {
+            get {
+                return this.dsCurtaField;
+            }
+            set {
+                this.dsCurtaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime dtCadastro {
+            get {
+                return this.dtCadastroField;
+            }
+            set {
+                this.dtCadastroField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dtCadastroSpecified {
+            get {
+                return this.dtCadastroFieldSpecified;
+            }
+            set {
+                this.dtCadastroFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime dtRevisao {
+            get {
+                return this.dtRevisaoField;
+            }
+            set {
+                this.dtRevisaoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dtRevisaoSpecified {
+            get {
+                return this.dtRevisaoFieldSpecified;
+            }
+            set {
+                this.dtRevisaoFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime dtStativo {
+            get {
+                return this.dtStativoField;
+            }
+            set {
+                this.dtStativoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dtStativoSpecified {
+            get {
+                return this.dtStativoFieldSpecified;
+            }
+            set {
+                this.dtStativoFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long idClp {
+            get {
+                return this.idClpField;
+            }
+            set {
+                this.idClpField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("omPts", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public omPt[] omPts {
+            get {
+                return this.omPtsField;
+            }
+            set {
+                this.omPtsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public omUsr omUsrByIdUsrrevisao {
+            get {
+                return this.omUsrByIdUsrrevisaoField;
+            }
+            set {
+                this.omUsrByIdUsrrevisaoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public omUsr omUsrByIdUsrstativo {
+            get {
+                return this.omUsrByIdUsrstativoField;
+            }
+            set {
+                this.omUsrByIdUsrstativoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long revisao {
+            get {
+                return this.revisaoField;
+            }
+            set {
+                this.revisaoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool revisaoSpecified {
+            get {
+                return this.revisaoFieldSpecified;
+            }
+            set {
+                this.revisaoFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte stAtivo {
+            get {
+                return this.stAtivoField;
+            }
+            set {
+                this.stAtivoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool stAtivoSpecified {
+            get {
+                return this.stAtivoFieldSpecified;
+            }
+            set {
+                this.stAtivoFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,273 @@
+namespace QuavaNex.valrevio {
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    public partial class valrevio : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <summary>
+        /// The handler is stored in the field dg, not in a compiler-made backing field, so the
+        /// method that raises this event must read dg. Every event below pairs with its own field
+        /// in the same way.
+        /// </summary>
+        public event getTr_LoginAbertoMaquinaCompletedEventHandler getTr_LoginAbertoMaquinaCompleted {
+            add {
+                this.dg += value;
+            }
+            remove {
+                this.dg -= value;
+            }
+        }
+        
+        public event getTr_OpCarregadaEmMaquinaCompletedEventHandler getTr_OpCarregadaEmMaquinaCompleted {
+            add {
+                this.dh += value;
+            }
+            remove {
+                this.dh -= value;
+            }
+        }
+        
+        public event getTr_ValidacaoNovaOPColetaDiscretaCompletedEventHandler getTr_ValidacaoNovaOPColetaDiscretaCompleted {
+            add {
+                this.di += value;
+            }
+            remove {
+                this.di -= value;
+            }
+        }
+        
+        public event getTr_OPsEmAbertoMaquinaCompletedEventHandler getTr_OPsEmAbertoMaquinaCompleted {
+            add {
+                this.dj += value;
+            }
+            remove {
+                this.dj -= value;
+            }
+        }
+        
+        public event getTr_ExisteOperacaoCompletedEventHandler getTr_ExisteOperacaoCompleted {
+            add {
+                this.dk += value;
+            }
+            remove {
+                this.dk -= value;
+            }
+        }
+        
+        public event setTr_FechaOPColetaDiscretaCompletedEventHandler setTr_FechaOPColetaDiscretaCompleted {
+            add {
+                this.dl += value;
+            }
+            remove {
+                this.dl -= value;
+            }
+        }
+        
+        public event setTr_ApontaProducaoColetaDiscretaCompletedEventHandler setTr_ApontaProducaoColetaDiscretaCompleted {
+            add {
+                this.dm += value;
+            }
+            remove {
+                this.dm -= value;
+            }
+        }
+        
+        public event getTr_ParadaEmAbertoMaquinaCompletedEventHandler getTr_ParadaEmAbertoMaquinaCompleted {
+            add {
+                this.dn += value;
+            }
+            remove {
+                this.dn -= value;
+            }
+        }
+        
+        public event getTr_UPsComParadaEmAbertoOperacaoInformadaCompletedEventHandler getTr_UPsComParadaEmAbertoOperacaoInformadaCompleted {
+            add {
+                this.dp += value;
+            }
+            remove {
+                this.dp -= value;
+            }
+        }
+        
+        public event setTr_ApontaAberturaParadaColetaDiscretaTodasUPsCompletedEventHandler setTr_ApontaAberturaParadaColetaDiscretaTodasUPsCompleted {
+            add {
+                this.dq += value;
+            }
+            remove {
+                this.dq -= value;
+            }
+        }
+        
+        public event setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsCompletedEventHandler setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsCompleted {
+            add {
+                this.dr += value;
+            }
+            remove {
+                this.dr -= value;
+            }
+        }
+        
+        public event setTr_ApontaAbertParadaColetaDiscretaCompletedEventHandler setTr_ApontaAbertParadaColetaDiscretaCompleted {
+            add {
+                this.ds += value;
+            }
+            remove {
+                this.ds -= value;
+            }
+        }
+        
+        public event setTr_ApontaFechamParadaColetaDiscretaCompletedEventHandler setTr_ApontaFechamParadaColetaDiscretaCompleted {
+            add {
+                this.dt += value;
+            }
+            remove {
+                this.dt -= value;
+            }
+        }
+        
+        public event getTr_ExisteParadaEmAbertoMaquinaCompletedEventHandler getTr_ExisteParadaEmAbertoMaquinaCompleted {
+            add {
+                this.du += value;
+            }
+            remove {
+                this.du -= value;
+            }
+        }
+        
+        public event getTr_OPQtdUltApontCompletedEventHandler getTr_OPQtdUltApontCompleted {
+            add {
+                this.dv += value;
+            }
+            remove {
+                this.dv -= value;
+            }
+        }
+        
+        public event getTr_ApontaRefugoColetaDiscretaCompletedEventHandler getTr_ApontaRefugoColetaDiscretaCompleted {
+            add {
+                this.dw += value;
+            }
+            remove {
+                this.dw -= value;
+            }
+        }
+        
+        public event getTr_RecuperaOperacaoCompletedEventHandler getTr_RecuperaOperacaoCompleted {
+            add {
+                this.dx += value;
+            }
+            remove {
+                this.dx -= value;
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ms/valrevio", ResponseNamespace="http://ms/valrevio", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return")]
+        public bool setTr_alertaInicio(string arg0, string arg1, System.DateTime arg2) {
+            // Blocks the calling thread until the service replies. A SOAP fault or a transport
+            // error is thrown from here, not returned as false.
+            object[] results = this.Invoke("setTr_alertaInicio", new object[] {
+                        arg0,
+                        arg1,
+                        arg2});
+            // The first result element is unboxed to bool. A missing or null result throws here
+            // instead of reading as false.
+            return ((bool)(results[0]));
+        }
+        
+        /// <summary>
+        /// Passes a null user state, so completion handlers cannot tell apart overlapping calls
+        /// made through this overload.
+        /// </summary>
+        public void setTr_alertaInicioAsync(string arg0, string arg1, System.DateTime arg2) {
+            this.setTr_alertaInicioAsync(arg0, arg1, arg2, null);
+        }
+        
+        public void setTr_alertaInicioAsync(string arg0, string arg1, System.DateTime arg2, object userState) {
+            // The callback delegate is made on first use and then reused for every later call to
+            // this operation.
+            if ((this.setTr_alertaInicioOperationCompleted == null)) {
+                this.setTr_alertaInicioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetTr_alertaInicioOperationCompleted);
+            }
+            // Returns at once. The reply, or the error, arrives only through
+            // OnsetTr_alertaInicioOperationCompleted.
+            this.InvokeAsync("setTr_alertaInicio", new object[] {
+                        arg0,
+                        arg1,
+                        arg2}, this.setTr_alertaInicioOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Runs through the callback captured by InvokeAsync, so on a Windows Forms thread it is
+        /// raised on the thread that started the call. If no handler is attached to the field read
+        /// here, the reply, any error and the cancel flag are dropped without notice.
+        /// </summary>
+        private void OnsetTr_alertaInicioOperationCompleted(object arg) {
+            if ((this.a != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.a(this, new setTr_alertaInicioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ms/valrevio", ResponseNamespace="http://ms/valrevio", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return")]
+        public bool setTr_alertaFim(string arg0, string arg1, System.DateTime arg2) {
+            // Same blocking call as setTr_alertaInicio, but under the operation name
+            // setTr_alertaFim. A SOAP fault or a transport error is thrown from here.
+            object[] results = this.Invoke("setTr_alertaFim", new object[] {
+                        arg0,
+                        arg1,
+                        arg2});
+            return ((bool)(results[0]));
+        }
+        
+        public void setTr_alertaFimAsync(string arg0, string arg1, System.DateTime arg2) {
+            this.setTr_alertaFimAsync(arg0, arg1, arg2, null);
+        }
+        
+        public void setTr_alertaFimAsync(string arg0, string arg1, System.DateTime arg2, object userState) {
+            // Made once and reused, as with the alert-start callback.
+            if ((this.setTr_alertaFimOperationCompleted == null)) {
+                this.setTr_alertaFimOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetTr_alertaFimOperationCompleted);
+            }
+            this.InvokeAsync("setTr_alertaFim", new object[] {
+                        arg0,
+                        arg1,
+                        arg2}, this.setTr_alertaFimOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Same pattern as the alert-start handler, but it raises the delegate held in the field c.
+        /// </summary>
+        private void OnsetTr_alertaFimOperationCompleted(object arg) {
+            if ((this.c != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.c(this, new setTr_alertaFimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ms/valrevio", ResponseNamespace="http://ms/valrevio", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return")]
+        public iwsErroDTO setTr_operadorInicio(string arg0, string arg1, System.DateTime arg2) {
+            // Unlike the alert calls, the reply is cast to iwsErroDTO rather than to bool.
+            object[] results = this.Invoke("setTr_operadorInicio", new object[] {
+                        arg0,
+                        arg1,
+                        arg2});
+            // A null first element passes this reference cast and reaches the caller as null.
+            return ((iwsErroDTO)(results[0]));
+        }
+        
+        /// <summary>
+        /// Forwards with a null user state, the same as the other overloads that take no state.
+        /// </summary>
+        public void setTr_operadorInicioAsync(string arg0, string arg1, System.DateTime arg2) {
+            this.setTr_operadorInicioAsync(arg0, arg1, arg2, null);
+        }
+    }
+}
