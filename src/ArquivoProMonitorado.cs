@@ -28,6 +28,7 @@ namespace QuavaNex
             NLog.LogEventInfo theEvent =
                new NLog.LogEventInfo(NLog.LogLevel.Info, nomeMaquina, "ArquivoProMonitorado.criarWatcherParaTratarMudancaNoDiretorio");
             log.Log(theEvent);
+            urlconexao = urlConexao;
             if (Directory.Exists(urlConexao))
             {
                 theEvent =
@@ -92,12 +93,11 @@ namespace QuavaNex
         }
 
         /// <summary>
-        /// Compares against the watcher's Path, which this class never sets, not against the folder
-        /// given to criarWatcherParaTratarMudancaNoDiretorio.
+        /// Compares against the folder given to criarWatcherParaTratarMudancaNoDiretorio.
         /// </summary>
         public  bool isEquals(String urlConexao)
         {
-            return this.watcher.Path.Equals(urlConexao);
+            return this.urlconexao.Equals(urlConexao);
         }
 
         public void pararExecucaoDoWatcher()

@@ -4,10 +4,8 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using QuavaNex.eventos;
-using QuavaNex.congelamentos;
 using QuavaNex.valrevio;
 using QuavaNex.tcpip;
-using OpenNETCF.Net.NetworkInformation;
 using NLog;
 
 namespace QuavaNex

@@ -184,6 +184,7 @@ namespace QuavaNex
                                     {
                                         corpoPrograma = alteraNomeMaquina(corpoPrograma);
                                         stringPrograma = transformaEmTXT(corpoPrograma);
+                                        File.WriteAllText(Settings.Default.dirKme + @"PT200\DATA\STORE\DATA\" + nomePrograma + file.Extension, stringPrograma);
                                         File.Delete(nomeArquivo);
 
                                     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Text.RegularExpressions;
-using QuavaNex.webservice;
 using NLog;
 
 //Eh a classe que monitora a pasta e trata os dados
@@ -41,6 +40,8 @@ namespace QuavaNex.classes
 
             //Aqui eh passado para o watcher o caminho da pasta a ser monitorada
             watcher.Path = urlConexao;
+            watcher.Changed += new FileSystemEventHandler(MonitoraPasta);
+            watcher.EnableRaisingEvents = true;
 
             
         }
