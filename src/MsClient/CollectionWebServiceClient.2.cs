@@ -2,9 +2,58 @@ namespace QuavaNex.MsClient {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using QuavaNex.valrevio;
     
     
     public partial class CollectionWebServiceClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private setTr_paradaMotivoParPreConfigCompletedEventHandler paradaMotivoParPreConfigHandler;
+        
+        private getTr_TabParadaSetaCodCompletedEventHandler getTrTabParadaSetaCodHandler;
+        
+        private setTr_CicloInicioCompletedEventHandler cicloInicioHandler;
+        
+        private setTr_CicloFimCompletedEventHandler cicloFimHandler;
+        
+        private getTr_planejamentoCompletedEventHandler getTrPlanejamentoHandler;
+        
+        private setTr_fimplanejamentoCompletedEventHandler fimPlanejamentoHandler;
+        
+        private setUPBeatMacCompletedEventHandler setUpBeatMacHandler;
+        
+        private getTr_inicializacaoCompletedEventHandler getTrInicializacaoHandler;
+        
+        private getInfoUltimoRefugoCompletedEventHandler getInfoUltimoRefugoHandler;
+        
+        private getTr_AutorizacaoCompletedEventHandler autorizacaoHandler;
+        
+        private getTr_AutorizacaoLogoutCompletedEventHandler autorizacaoLogoutHandler;
+        
+        private getTr_ValidaCodRefugoCompletedEventHandler getTrValidaCodRefugoHandler;
+        
+        private pesquisarMsIcPorUrlConexaoCompletedEventHandler pesquisarIcPorUrlConexaoHandler;
+        
+        private getListaMsicupCompletedEventHandler getListaMsicupHandler;
+        
+        private pesquisarMsMsPorURLConexaoComParametroCompletedEventHandler pesquisarMsMsPorUrlConexaoComParametroHandler;
+        
+        private isOperadorCompletedEventHandler isOperadorHandler;
+        
+        private inicioParadaCompletedEventHandler inicioParadaHandler;
+        
+        private registraIhmNoMsCompletedEventHandler registraIhmNoMsHandler;
+        
+        private removeRegistraIhmNoMsCompletedEventHandler removeRegistraIhmNoMsHandler;
+        
+        private heartbeatCompletedEventHandler heartbeatHandler;
+        
+        private inicializaMsCompletedEventHandler inicializaMsHandler;
+        
+        private finalParadaCompletedEventHandler finalParadaHandler;
+        
+        private getTr_alertasAbertosCompletedEventHandler alertasAbertosHandler;
+        
+        private getTr_TabAlertaSetaCodCompletedEventHandler getTrTabAlertaSetaCodHandler;
         
         /// <remarks/>
         public event setTr_paradaMotivoParPreConfigCompletedEventHandler setTr_paradaMotivoParPreConfigCompleted {

@@ -3,10 +3,57 @@ namespace QuavaNex.MsClient {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using QuavaNex.valrevio;
     
     
     public partial class CollectionWebServiceClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+		private getTr_DncTransferenciaCompletedEventHandler dncTransferCompletedHandler;
+		
+		private getTr_sincronizaHorarioCompletedEventHandler sincronizaHorarioHandler;
+		
+		private getTr_IdupMACColetaDiscretaCompletedEventHandler idupMacColetaDiscretaHandler;
+		
+		private inicializacaoSemEventoCompletedEventHandler inicializacaoSemEventoHandler;
+		
+		private setTr_ConsulaCompletedEventHandler consulaHandler;
+		
+		private setUPBeatCompletedEventHandler upBeatCompletedHandler;
+		
+		private getTr_ValidaLoginSenhaCompletedEventHandler validaLoginSenhaHandler;
+		
+		private setTr_trataInicioDeCIPCompletedEventHandler handleCipStartCompletedHandler;
+		
+		private setTr_trataFimCIPCompletedEventHandler handleCipEndCompletedHandler;
+		
+		private setTr_MCSemConexaoCompletedEventHandler mcNoConnectionCompletedHandler;
+		
+		private setTr_getRele8CompletedEventHandler getRelay8CompletedHandler;
+		
+		private setTr_getPrUpAndonPrcsftCompletedEventHandler getPrUpAndonCompletedHandler;
+		
+		private getTr_statusPrUpAndonCompletedEventHandler statusPrUpAndonCompletedHandler;
+		
+		private getTr_VerificaExecInspecaoCompletedEventHandler checkInspectionExecCompletedHandler;
+		
+		private setTr_LancaEventoInspecaoCompletedEventHandler lancaEventoInspecaoHandler;
+		
+		private getTr_ParametrosInspecaoCompletedEventHandler inspectionParamsCompletedHandler;
+		
+		private setTr_fimInspecaoCompletedEventHandler endInspectionCompletedHandler;
+		
+		private setTr_LancaAberturaInspecaoCompletedEventHandler lancaAberturaInspecaoHandler;
+		
+		private setTr_buscaAlertaProbQualiCompletedEventHandler buscaAlertaProbQualiHandler;
+		
+		private setTr_encerraAlertaProbQualiCompletedEventHandler closeQualityAlertCompletedHandler;
+		
+		private setTr_removeInspecoesInvalidasCompletedEventHandler removeInspecoesInvalidasHandler;
+		
+		private setTr_confirmacaoOpCompletedEventHandler confirmOpCompletedHandler;
+		
+		private setTr_alteraStatusApntSapCompletedEventHandler alteraStatusApntSapHandler;
+		
 		/// <summary>
 		/// Every completion event in this client has the same add/remove pair: a lock-free
 		/// compare-and-swap loop over that event's own delegate field, with no lock object.

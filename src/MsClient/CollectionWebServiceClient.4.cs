@@ -2,6 +2,7 @@ namespace QuavaNex.MsClient {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.Web.Services;
+    using QuavaNex.valrevio;
     
     
     public partial class CollectionWebServiceClient : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -3,6 +3,7 @@ namespace QuavaNex.MsClient {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using QuavaNex.valrevio;
     
     
     public partial class CollectionWebServiceClient : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -4,6 +4,7 @@ namespace QuavaNex.MsClient {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using QuavaNex.valrevio;
 
 
 
@@ -325,5 +326,18 @@ namespace QuavaNex.MsClient {
         public event setTr_paradaFimCompletedEventHandler setTr_paradaFimCompleted;
         
         public event setTr_paradaMotivoCompletedEventHandler setTr_paradaMotivoCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
         }
 }

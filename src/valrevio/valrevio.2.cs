@@ -543,5 +543,55 @@ namespace QuavaNex.valrevio {
                         arg4});
             return ((iwsAutenticacaoDTO)(results[0]));
         }
+        
+        public void getTr_AutorizacaoLogoutAsync(string arg0, string arg1, string arg2, System.DateTime arg3, bool arg4) {
+            this.getTr_AutorizacaoLogoutAsync(arg0, arg1, arg2, arg3, arg4, null);
+        }
+        
+        public void getTr_AutorizacaoLogoutAsync(string arg0, string arg1, string arg2, System.DateTime arg3, bool arg4, object userState) {
+            if ((this.getTr_AutorizacaoLogoutOperationCompleted == null)) {
+                this.getTr_AutorizacaoLogoutOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTr_AutorizacaoLogoutOperationCompleted);
+            }
+            this.InvokeAsync("getTr_AutorizacaoLogout", new object[] {
+                        arg0,
+                        arg1,
+                        arg2,
+                        arg3,
+                        arg4}, this.getTr_AutorizacaoLogoutOperationCompleted, userState);
+        }
+        
+        private void OngetTr_AutorizacaoLogoutOperationCompleted(object arg) {
+            if ((this.getTr_AutorizacaoLogoutCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getTr_AutorizacaoLogoutCompleted(this, new getTr_AutorizacaoLogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://ms/valrevio", ResponseNamespace="http://ms/valrevio", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return")]
+        public icDTO pesquisarMsIcPorUrlConexao(string arg0) {
+            object[] results = this.Invoke("pesquisarMsIcPorUrlConexao", new object[] {
+                        arg0});
+            return ((icDTO)(results[0]));
+        }
+        
+        public void pesquisarMsIcPorUrlConexaoAsync(string arg0) {
+            this.pesquisarMsIcPorUrlConexaoAsync(arg0, null);
+        }
+        
+        public void pesquisarMsIcPorUrlConexaoAsync(string arg0, object userState) {
+            if ((this.pesquisarMsIcPorUrlConexaoOperationCompleted == null)) {
+                this.pesquisarMsIcPorUrlConexaoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpesquisarMsIcPorUrlConexaoOperationCompleted);
+            }
+            this.InvokeAsync("pesquisarMsIcPorUrlConexao", new object[] {
+                        arg0}, this.pesquisarMsIcPorUrlConexaoOperationCompleted, userState);
+        }
+        
+        private void OnpesquisarMsIcPorUrlConexaoOperationCompleted(object arg) {
+            if ((this.pesquisarMsIcPorUrlConexaoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.pesquisarMsIcPorUrlConexaoCompleted(this, new pesquisarMsIcPorUrlConexaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -61,12 +61,12 @@ namespace QuavaNex.valrevio {
         private void OngetTr_LoginAbertoMaquinaOperationCompleted(object arg) {
             // With no subscriber the reply is dropped, including any Error. Subscribe before
             // starting the call, or failures of the async path go unnoticed.
-            if ((this.getTr_LoginAbertoMaquinaCompleted != null)) {
+            if ((this.dg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed through unchanged. When Error is set,
                 // the typed Result property of the event args is not meaningful and must not be
                 // read.
-                this.getTr_LoginAbertoMaquinaCompleted(this, new getTr_LoginAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dg(this, new getTr_LoginAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_OpCarregadaEmMaquinaOperationCompleted(object arg) {
-            if ((this.getTr_OpCarregadaEmMaquinaCompleted != null)) {
+            if ((this.dh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTr_OpCarregadaEmMaquinaCompleted(this, new getTr_OpCarregadaEmMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dh(this, new getTr_OpCarregadaEmMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_ValidacaoNovaOPColetaDiscretaOperationCompleted(object arg) {
-            if ((this.getTr_ValidacaoNovaOPColetaDiscretaCompleted != null)) {
+            if ((this.di != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTr_ValidacaoNovaOPColetaDiscretaCompleted(this, new getTr_ValidacaoNovaOPColetaDiscretaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.di(this, new getTr_ValidacaoNovaOPColetaDiscretaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_OPsEmAbertoMaquinaOperationCompleted(object arg) {
-            if ((this.getTr_OPsEmAbertoMaquinaCompleted != null)) {
+            if ((this.dj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTr_OPsEmAbertoMaquinaCompleted(this, new getTr_OPsEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dj(this, new getTr_OPsEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,9 +204,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_ExisteOperacaoOperationCompleted(object arg) {
-            if ((this.getTr_ExisteOperacaoCompleted != null)) {
+            if ((this.dk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTr_ExisteOperacaoCompleted(this, new getTr_ExisteOperacaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dk(this, new getTr_ExisteOperacaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,12 +247,12 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_FechaOPColetaDiscretaOperationCompleted(object arg) {
-            if ((this.setTr_FechaOPColetaDiscretaCompleted != null)) {
+            if ((this.dl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations with no return value report completion with plain
                 // AsyncCompletedEventArgs. Only Error and Cancelled tell the handler whether the
                 // server applied the change.
-                this.setTr_FechaOPColetaDiscretaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaProducaoColetaDiscretaOperationCompleted(object arg) {
-            if ((this.setTr_ApontaProducaoColetaDiscretaCompleted != null)) {
+            if ((this.dm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setTr_ApontaProducaoColetaDiscretaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_ParadaEmAbertoMaquinaOperationCompleted(object arg) {
-            if ((this.getTr_ParadaEmAbertoMaquinaCompleted != null)) {
+            if ((this.dn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTr_ParadaEmAbertoMaquinaCompleted(this, new getTr_ParadaEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dn(this, new getTr_ParadaEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_UPsComParadaEmAbertoOperacaoInformadaOperationCompleted(object arg) {
-            if ((this.getTr_UPsComParadaEmAbertoOperacaoInformadaCompleted != null)) {
+            if ((this.dp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTr_UPsComParadaEmAbertoOperacaoInformadaCompleted(this, new getTr_UPsComParadaEmAbertoOperacaoInformadaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dp(this, new getTr_UPsComParadaEmAbertoOperacaoInformadaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaAberturaParadaColetaDiscretaTodasUPsOperationCompleted(object arg) {
-            if ((this.setTr_ApontaAberturaParadaColetaDiscretaTodasUPsCompleted != null)) {
+            if ((this.dq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setTr_ApontaAberturaParadaColetaDiscretaTodasUPsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaFechamentoParadaColetaDiscretaTodasUPsOperationCompleted(object arg) {
-            if ((this.setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsCompleted != null)) {
+            if ((this.dr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaAbertParadaColetaDiscretaOperationCompleted(object arg) {
-            if ((this.setTr_ApontaAbertParadaColetaDiscretaCompleted != null)) {
+            if ((this.ds != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setTr_ApontaAbertParadaColetaDiscretaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ds(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaFechamParadaColetaDiscretaOperationCompleted(object arg) {
-            if ((this.setTr_ApontaFechamParadaColetaDiscretaCompleted != null)) {
+            if ((this.dt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setTr_ApontaFechamParadaColetaDiscretaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,6 +8,298 @@ namespace QuavaNex.valrevio {
     
     public partial class valrevio : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private System.Threading.SendOrPostCallback setTr_alertaInicioOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_alertaFimOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_operadorInicioOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_operadorFimOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_paradaInicioOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_paradaFimOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_paradaMotivoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_paradaMotivoParPreConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_TabParadaSetaCodOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_CicloInicioOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_CicloFimOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_planejamentoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_fimplanejamentoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setUPBeatMacOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_inicializacaoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getInfoUltimoRefugoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_AutorizacaoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_AutorizacaoLogoutOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback pesquisarMsIcPorUrlConexaoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback verificaSeJaEfetouPesagemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback lancaPesagemQuaviRelOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback lancaPerdaResinaQuaviRelOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback mudancaCavidadesAtivasNomoldeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback obtemListaDeVariaveisParaAferirOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setValidaPesagemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_ApontaAbertLoginColetaDiscretaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_FechaLoginColetaDiscretaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_ApontaAberturaLoginColetaDiscretaTodasUPsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_ApontaFechamentoLoginColetaDiscretaTodasUPsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_ExisteLoginAbertoMaquinaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_UPsComLoginAbertoOperadorInformadoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_LoginsAbertosUPOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_UPsSemLoginOperadorInformadoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetNomeOperadorOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_LoginAbertoMaquinaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_OpCarregadaEmMaquinaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_ValidacaoNovaOPColetaDiscretaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_OPsEmAbertoMaquinaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_ExisteOperacaoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_FechaOPColetaDiscretaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_ApontaProducaoColetaDiscretaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_ParadaEmAbertoMaquinaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_UPsComParadaEmAbertoOperacaoInformadaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_ApontaAberturaParadaColetaDiscretaTodasUPsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_ApontaAbertParadaColetaDiscretaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setTr_ApontaFechamParadaColetaDiscretaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_ExisteParadaEmAbertoMaquinaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_OPQtdUltApontOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_ApontaRefugoColetaDiscretaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTr_RecuperaOperacaoOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        private setTr_alertaInicioCompletedEventHandler a;
+        
+        private setTr_alertaFimCompletedEventHandler c;
+        
+        private getTr_LoginAbertoMaquinaCompletedEventHandler dg;
+        
+        private getTr_OpCarregadaEmMaquinaCompletedEventHandler dh;
+        
+        private getTr_ValidacaoNovaOPColetaDiscretaCompletedEventHandler di;
+        
+        private getTr_OPsEmAbertoMaquinaCompletedEventHandler dj;
+        
+        private getTr_ExisteOperacaoCompletedEventHandler dk;
+        
+        private setTr_FechaOPColetaDiscretaCompletedEventHandler dl;
+        
+        private setTr_ApontaProducaoColetaDiscretaCompletedEventHandler dm;
+        
+        private getTr_ParadaEmAbertoMaquinaCompletedEventHandler dn;
+        
+        private getTr_UPsComParadaEmAbertoOperacaoInformadaCompletedEventHandler dp;
+        
+        private setTr_ApontaAberturaParadaColetaDiscretaTodasUPsCompletedEventHandler dq;
+        
+        private setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsCompletedEventHandler dr;
+        
+        private setTr_ApontaAbertParadaColetaDiscretaCompletedEventHandler ds;
+        
+        private setTr_ApontaFechamParadaColetaDiscretaCompletedEventHandler dt;
+        
+        private getTr_ExisteParadaEmAbertoMaquinaCompletedEventHandler du;
+        
+        private getTr_OPQtdUltApontCompletedEventHandler dv;
+        
+        private getTr_ApontaRefugoColetaDiscretaCompletedEventHandler dw;
+        
+        private getTr_RecuperaOperacaoCompletedEventHandler dx;
+        
+        /// <remarks/>
+        public valrevio() {
+            this.Url = global::QuavaNex.Properties.Settings.Default.QuavaNex_valrevio_valrevio;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public event setTr_alertaInicioCompletedEventHandler setTr_alertaInicioCompleted {
+            add {
+                this.a += value;
+            }
+            remove {
+                this.a -= value;
+            }
+        }
+        
+        public event setTr_alertaFimCompletedEventHandler setTr_alertaFimCompleted {
+            add {
+                this.c += value;
+            }
+            remove {
+                this.c -= value;
+            }
+        }
+        
+        /// <remarks/>
+        public event setTr_operadorInicioCompletedEventHandler setTr_operadorInicioCompleted;
+        
+        /// <remarks/>
+        public event setTr_operadorFimCompletedEventHandler setTr_operadorFimCompleted;
+        
+        /// <remarks/>
+        public event setTr_paradaInicioCompletedEventHandler setTr_paradaInicioCompleted;
+        
+        /// <remarks/>
+        public event setTr_paradaFimCompletedEventHandler setTr_paradaFimCompleted;
+        
+        /// <remarks/>
+        public event setTr_paradaMotivoCompletedEventHandler setTr_paradaMotivoCompleted;
+        
+        /// <remarks/>
+        public event setTr_paradaMotivoParPreConfigCompletedEventHandler setTr_paradaMotivoParPreConfigCompleted;
+        
+        /// <remarks/>
+        public event getTr_TabParadaSetaCodCompletedEventHandler getTr_TabParadaSetaCodCompleted;
+        
+        /// <remarks/>
+        public event setTr_CicloInicioCompletedEventHandler setTr_CicloInicioCompleted;
+        
+        /// <remarks/>
+        public event setTr_CicloFimCompletedEventHandler setTr_CicloFimCompleted;
+        
+        /// <remarks/>
+        public event getTr_planejamentoCompletedEventHandler getTr_planejamentoCompleted;
+        
+        /// <remarks/>
+        public event setTr_fimplanejamentoCompletedEventHandler setTr_fimplanejamentoCompleted;
+        
+        /// <remarks/>
+        public event setUPBeatMacCompletedEventHandler setUPBeatMacCompleted;
+        
+        /// <remarks/>
+        public event getTr_inicializacaoCompletedEventHandler getTr_inicializacaoCompleted;
+        
+        /// <remarks/>
+        public event getInfoUltimoRefugoCompletedEventHandler getInfoUltimoRefugoCompleted;
+        
+        /// <remarks/>
+        public event getTr_AutorizacaoCompletedEventHandler getTr_AutorizacaoCompleted;
+        
+        /// <remarks/>
+        public event getTr_AutorizacaoLogoutCompletedEventHandler getTr_AutorizacaoLogoutCompleted;
+        
+        /// <remarks/>
+        public event pesquisarMsIcPorUrlConexaoCompletedEventHandler pesquisarMsIcPorUrlConexaoCompleted;
+        
+        /// <remarks/>
+        public event verificaSeJaEfetouPesagemCompletedEventHandler verificaSeJaEfetouPesagemCompleted;
+        
+        /// <remarks/>
+        public event lancaPesagemQuaviRelCompletedEventHandler lancaPesagemQuaviRelCompleted;
+        
+        /// <remarks/>
+        public event lancaPerdaResinaQuaviRelCompletedEventHandler lancaPerdaResinaQuaviRelCompleted;
+        
+        /// <remarks/>
+        public event mudancaCavidadesAtivasNomoldeCompletedEventHandler mudancaCavidadesAtivasNomoldeCompleted;
+        
+        /// <remarks/>
+        public event obtemListaDeVariaveisParaAferirCompletedEventHandler obtemListaDeVariaveisParaAferirCompleted;
+        
+        /// <remarks/>
+        public event setValidaPesagemCompletedEventHandler setValidaPesagemCompleted;
+        
+        /// <remarks/>
+        public event setTr_ApontaAbertLoginColetaDiscretaCompletedEventHandler setTr_ApontaAbertLoginColetaDiscretaCompleted;
+        
+        /// <remarks/>
+        public event setTr_FechaLoginColetaDiscretaCompletedEventHandler setTr_FechaLoginColetaDiscretaCompleted;
+        
+        /// <remarks/>
+        public event setTr_ApontaAberturaLoginColetaDiscretaTodasUPsCompletedEventHandler setTr_ApontaAberturaLoginColetaDiscretaTodasUPsCompleted;
+        
+        /// <remarks/>
+        public event setTr_ApontaFechamentoLoginColetaDiscretaTodasUPsCompletedEventHandler setTr_ApontaFechamentoLoginColetaDiscretaTodasUPsCompleted;
+        
+        /// <remarks/>
+        public event setTr_ExisteLoginAbertoMaquinaCompletedEventHandler setTr_ExisteLoginAbertoMaquinaCompleted;
+        
+        /// <remarks/>
+        public event getTr_UPsComLoginAbertoOperadorInformadoCompletedEventHandler getTr_UPsComLoginAbertoOperadorInformadoCompleted;
+        
+        /// <remarks/>
+        public event getTr_LoginsAbertosUPCompletedEventHandler getTr_LoginsAbertosUPCompleted;
+        
+        /// <remarks/>
+        public event getTr_UPsSemLoginOperadorInformadoCompletedEventHandler getTr_UPsSemLoginOperadorInformadoCompleted;
+        
+        /// <remarks/>
+        public event GetNomeOperadorCompletedEventHandler GetNomeOperadorCompleted;
+        
         /// <summary>
         /// The handler is stored in the field dg, not in a compiler-made backing field, so the
         /// method that raises this event must read dg. Every event below pairs with its own field
