@@ -4,46 +4,6 @@ using System.Web.Services.Protocols;
 using System.Web.Services;
 
 namespace QuavaNex.drabeto {
-/// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name="drabetoPortBinding", Namespace="http://renbevo/drabeto")]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapEstmppaTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(ttTmgConTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omCfgscrpimpTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omPrgTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTDefeitoTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapaTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwPeproTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomogtTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapConTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(prUpTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomoptTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(aPojoMs))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractPojoMs))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmcomTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omProturnoTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omProcomestTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRpPredecessoraTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRotapassoPtTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamonTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamoncompTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapapaTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimreaTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhatesteTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubetapaTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubparamTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtEtapaTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvspfTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvsTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalavuTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalTemplate))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractTemplate))]
 public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     private void OngetConfiguracoesDTOOperationCompleted(object arg) {
@@ -570,6 +530,21 @@ public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProto
     /// <remarks/>
     public void getGruposProdutoDTOAsync(grupoProdutoDTO arg0) {
         this.getGruposProdutoDTOAsync(arg0, null);
+    }
+    
+    public void getGruposProdutoDTOAsync(grupoProdutoDTO arg0, object userState) {
+        if ((this.getGruposProdutoDTOOperationCompleted == null)) {
+            this.getGruposProdutoDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetGruposProdutoDTOOperationCompleted);
+        }
+        this.InvokeAsync("getGruposProdutoDTO", new object[] {
+                    arg0}, this.getGruposProdutoDTOOperationCompleted, userState);
+    }
+    
+    private void OngetGruposProdutoDTOOperationCompleted(object arg) {
+        if ((this.getGruposProdutoDTOCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.getGruposProdutoDTOCompleted(this, new getGruposProdutoDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
     }
 }
 }

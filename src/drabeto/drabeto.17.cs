@@ -9,18 +9,6 @@ namespace QuavaNex.drabeto {
     public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        public event setPpClienteDTOCompletedEventHandler setPpClienteDTOCompleted;
-        
-        /// <remarks/>
-        public event removePpClientesDTOCompletedEventHandler removePpClientesDTOCompleted;
-        
-        /// <remarks/>
-        public event getProducaoBrutaPtCompletedEventHandler getProducaoBrutaPtCompleted;
-        
-        /// <remarks/>
-        public event pesquisarOmGtPorIdOuCdCompletedEventHandler pesquisarOmGtPorIdOuCdCompleted;
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("usuarios", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [return: System.Xml.Serialization.XmlArrayAttribute("return")]

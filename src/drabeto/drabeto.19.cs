@@ -547,5 +547,20 @@ namespace QuavaNex.drabeto {
         public void validarRecursoGUIAsync(direitoAcessoDTO arg0) {
             this.validarRecursoGUIAsync(arg0, null);
         }
+        
+        public void validarRecursoGUIAsync(direitoAcessoDTO arg0, object userState) {
+            if ((this.validarRecursoGUIOperationCompleted == null)) {
+                this.validarRecursoGUIOperationCompleted = new System.Threading.SendOrPostCallback(this.OnvalidarRecursoGUIOperationCompleted);
+            }
+            this.InvokeAsync("validarRecursoGUI", new object[] {
+                        arg0}, this.validarRecursoGUIOperationCompleted, userState);
+        }
+        
+        private void OnvalidarRecursoGUIOperationCompleted(object arg) {
+            if ((this.validarRecursoGUICompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.validarRecursoGUICompleted(this, new validarRecursoGUICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -599,5 +599,12 @@ public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProto
         this.InvokeAsync("importarComponentesDePara", new object[] {
                     arg0}, this.importarComponentesDeParaOperationCompleted, userState);
     }
+
+    private void OnimportarComponentesDeParaOperationCompleted(object arg) {
+        if ((this.importarComponentesDeParaCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.importarComponentesDeParaCompleted(this, new importarComponentesDeParaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
 }
 }

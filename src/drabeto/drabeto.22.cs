@@ -6,47 +6,6 @@ namespace QuavaNex.drabeto {
     using System.Diagnostics;
     using System.ComponentModel;
     
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="drabetoPortBinding", Namespace="http://renbevo/drabeto")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttTmgConTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapEstmppaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapConTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(prUpTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomoptTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(aPojoMs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractPojoMs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmcomTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omProturnoTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omProcomestTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRpPredecessoraTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRotapassoPtTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamonTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamoncompTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimreaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhatesteTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubetapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubparamTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtEtapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvspfTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvsTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalavuTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwPeproTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomogtTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omCfgscrpimpTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omPrgTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTDefeitoTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractTemplate))]
     public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
         [return: System.Xml.Serialization.XmlElementAttribute("return")]
@@ -579,6 +538,21 @@ namespace QuavaNex.drabeto {
         /// <remarks/>
         public void getArvoreObjsGtAsync(gtDTO arg0) {
             this.getArvoreObjsGtAsync(arg0, null);
+        }
+        
+        public void getArvoreObjsGtAsync(gtDTO arg0, object userState) {
+            if ((this.getArvoreObjsGtOperationCompleted == null)) {
+                this.getArvoreObjsGtOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetArvoreObjsGtOperationCompleted);
+            }
+            this.InvokeAsync("getArvoreObjsGt", new object[] {
+                        arg0}, this.getArvoreObjsGtOperationCompleted, userState);
+        }
+        
+        private void OngetArvoreObjsGtOperationCompleted(object arg) {
+            if ((this.getArvoreObjsGtCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getArvoreObjsGtCompleted(this, new getArvoreObjsGtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

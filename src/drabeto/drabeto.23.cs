@@ -1,133 +1,6 @@
 namespace QuavaNex.drabeto {
     
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalavuTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvsTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvspfTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtEtapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubparamTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhatesteTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubetapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimreaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamoncompTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamonTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRotapassoPtTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRpPredecessoraTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omProcomestTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omProturnoTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmcomTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractPojoMs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(aPojoMs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomoptTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(prUpTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapConTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapEstmppaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttTmgConTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomogtTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwPeproTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTDefeitoTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omPrgTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omCfgscrpimpTemplate))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="drabetoPortBinding", Namespace="http://renbevo/drabeto")]
     public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProtocol {
-
-		private System.Threading.SendOrPostCallback pesquisaDwRotaOperationCompleted;
-
-		private System.Threading.SendOrPostCallback detalheEtapasTesteOperationCompleted;
-
-		private System.Threading.SendOrPostCallback pesquisaClienteOperationCompleted;
-
-		private System.Threading.SendOrPostCallback pesquisaUnidadeMedidaOperationCompleted;
-
-		private System.Threading.SendOrPostCallback pesquisaListaConfiguracaoNecessidadeDTOOperationCompleted;
-
-		private System.Threading.SendOrPostCallback setConfiguracoesNecessidadesDTOOperationCompleted;
-
-		private System.Threading.SendOrPostCallback setExclusaoConfiguracoesNecessidadesDTOOperationCompleted;
-
-		private System.Threading.SendOrPostCallback pesquisaListaNecessidadesClientesDTOOperationCompleted;
-
-		private System.Threading.SendOrPostCallback importarPlanilhasOperationCompleted;
-
-		private System.Threading.SendOrPostCallback buscarLogsOperationCompleted;
-
-		private System.Threading.SendOrPostCallback pesquisarAbasByUrlLogOperationCompleted;
-
-		private System.Threading.SendOrPostCallback setNecessidadesClientesDTOOperationCompleted;
-
-		private System.Threading.SendOrPostCallback setExclusaoNecessidadesClientesDTOOperationCompleted;
-
-		private System.Threading.SendOrPostCallback pesquisaListaRAPDTOOperationCompleted;
-
-		private System.Threading.SendOrPostCallback setRAPDTOOperationCompleted;
-
-		private System.Threading.SendOrPostCallback setExclusaoRAPDTOOperationCompleted;
-
-		private System.Threading.SendOrPostCallback pesquisarPlanosOperationCompleted;
-
-		/// <remarks/>
-		public event pesquisaDwRotaCompletedEventHandler pesquisaDwRotaCompleted;
-
-		/// <remarks/>
-		public event detalheEtapasTesteCompletedEventHandler detalheEtapasTesteCompleted;
-
-		/// <remarks/>
-		public event pesquisaClienteCompletedEventHandler pesquisaClienteCompleted;
-
-		/// <remarks/>
-		public event pesquisaUnidadeMedidaCompletedEventHandler pesquisaUnidadeMedidaCompleted;
-
-		/// <remarks/>
-		public event pesquisaListaConfiguracaoNecessidadeDTOCompletedEventHandler pesquisaListaConfiguracaoNecessidadeDTOCompleted;
-
-		/// <remarks/>
-		public event setConfiguracoesNecessidadesDTOCompletedEventHandler setConfiguracoesNecessidadesDTOCompleted;
-
-		/// <remarks/>
-		public event setExclusaoConfiguracoesNecessidadesDTOCompletedEventHandler setExclusaoConfiguracoesNecessidadesDTOCompleted;
-
-		/// <remarks/>
-		public event pesquisaListaNecessidadesClientesDTOCompletedEventHandler pesquisaListaNecessidadesClientesDTOCompleted;
-
-		/// <remarks/>
-		public event importarPlanilhasCompletedEventHandler importarPlanilhasCompleted;
-
-		/// <remarks/>
-		public event buscarLogsCompletedEventHandler buscarLogsCompleted;
-
-		/// <remarks/>
-		public event pesquisarAbasByUrlLogCompletedEventHandler pesquisarAbasByUrlLogCompleted;
-
-		/// <remarks/>
-		public event setNecessidadesClientesDTOCompletedEventHandler setNecessidadesClientesDTOCompleted;
-
-		/// <remarks/>
-		public event setExclusaoNecessidadesClientesDTOCompletedEventHandler setExclusaoNecessidadesClientesDTOCompleted;
-
-		/// <remarks/>
-		public event pesquisaListaRAPDTOCompletedEventHandler pesquisaListaRAPDTOCompleted;
-
-		/// <remarks/>
-		public event setRAPDTOCompletedEventHandler setRAPDTOCompleted;
-
-		/// <remarks/>
-		public event setExclusaoRAPDTOCompletedEventHandler setExclusaoRAPDTOCompleted;
-
-		/// <remarks/>
-		public event pesquisarPlanosCompletedEventHandler pesquisarPlanosCompleted;
 
 		/// <remarks/>
 		public void pesquisaDwRotaAsync(pesquisaDTO arg0, object userState) {
@@ -733,6 +606,13 @@ namespace QuavaNex.drabeto {
 			object[] e = new object[1];
 			e[0] = arg0;
 			this.InvokeAsync(n, e, this.pesquisarPlanosOperationCompleted, userState);
+		}
+
+		private void OnpesquisarPlanosOperationCompleted(object arg) {
+			if ((this.pesquisarPlanosCompleted != null)) {
+				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.pesquisarPlanosCompleted(this, new pesquisarPlanosCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+			}
 		}
     }
 }

@@ -5,47 +5,6 @@ namespace QuavaNex.drabeto {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="drabetoPortBinding", Namespace="http://renbevo/drabeto")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omCfgscrpimpTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omPrgTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTDefeitoTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwPeproTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomogtTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttTmgConTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapEstmppaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapConTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(prUpTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomoptTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(aPojoMs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractPojoMs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmcomTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omProturnoTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omProcomestTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRpPredecessoraTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRotapassoPtTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamonTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamoncompTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimreaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhatesteTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubetapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubparamTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtEtapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvspfTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvsTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalavuTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractTemplate))]
     public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public void getGraficoDetalhePTandroidDTOAsync(long idpt, long idturno, long idfolha, string dtReferencia, string dtReferenciainicial, string dtReferenciafinal, long idCp, string tpId, int limiteMaxresult) {

@@ -6,46 +6,6 @@ namespace QuavaNex.drabeto {
     using System.ComponentModel;
     using System.Web.Services;
     
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="drabetoPortBinding", Namespace="http://renbevo/drabeto")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttTmgConTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapEstmppaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ttSapConTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(prUpTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomoptTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(aPojoMs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractPojoMs))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ppCmcomTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omProturnoTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omProcomestTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRpPredecessoraTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwRotapassoPtTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamonTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhamoncompTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimreaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omAlimTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFolhatesteTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTestesubetapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubparamTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtSubTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwFtEtapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvspfTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwExpcvsTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalavuTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwCalTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omCfgscrpimpTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omPrgTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwTDefeitoTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omMapaTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(dwPeproTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omHomogtTemplate))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractTemplate))]
     public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -59,9 +19,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OngetGrafBIParetoPerdasOperationCompleted(object arg) {
-            if ((this.sa != null)) {
+            if ((this.getGrafBIParetoPerdasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sa(this, new getGrafBIParetoPerdasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGrafBIParetoPerdasCompleted(this, new getGrafBIParetoPerdasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -94,9 +54,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OngetGraficoBIRecorrenciaOperationCompleted(object arg) {
-            if ((this.sb != null)) {
+            if ((this.getGraficoBIRecorrenciaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sb(this, new getGraficoBIRecorrenciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGraficoBIRecorrenciaCompleted(this, new getGraficoBIRecorrenciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,9 +86,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OngetCicloPadraoOperationCompleted(object arg) {
-            if ((this.sc != null)) {
+            if ((this.getCicloPadraoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sc(this, new getCicloPadraoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCicloPadraoCompleted(this, new getCicloPadraoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +116,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OngetPcsPorCicloAtivasOperationCompleted(object arg) {
-            if ((this.sd != null)) {
+            if ((this.getPcsPorCicloAtivasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sd(this, new getPcsPorCicloAtivasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPcsPorCicloAtivasCompleted(this, new getPcsPorCicloAtivasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +144,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OnpingOperationCompleted(object arg) {
-            if ((this.se != null)) {
+            if ((this.pingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.se(this, new pingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pingCompleted(this, new pingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +175,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OngetPpClientesDTOOperationCompleted(object arg) {
-            if ((this.sf != null)) {
+            if ((this.getPpClientesDTOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sf(this, new getPpClientesDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPpClientesDTOCompleted(this, new getPpClientesDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -245,9 +205,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OnsetPpClienteDTOOperationCompleted(object arg) {
-            if ((this.sg != null)) {
+            if ((this.setPpClienteDTOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sg(this, new setPpClienteDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setPpClienteDTOCompleted(this, new setPpClienteDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +236,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OnremovePpClientesDTOOperationCompleted(object arg) {
-            if ((this.sh != null)) {
+            if ((this.removePpClientesDTOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sh(this, new removePpClientesDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removePpClientesDTOCompleted(this, new removePpClientesDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +267,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OngetProducaoBrutaPtOperationCompleted(object arg) {
-            if ((this.si != null)) {
+            if ((this.getProducaoBrutaPtCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.si(this, new getProducaoBrutaPtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProducaoBrutaPtCompleted(this, new getProducaoBrutaPtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +297,9 @@ namespace QuavaNex.drabeto {
         }
         
         private void OnpesquisarOmGtPorIdOuCdOperationCompleted(object arg) {
-            if ((this.sj != null)) {
+            if ((this.pesquisarOmGtPorIdOuCdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sj(this, new pesquisarOmGtPorIdOuCdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pesquisarOmGtPorIdOuCdCompleted(this, new pesquisarOmGtPorIdOuCdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
