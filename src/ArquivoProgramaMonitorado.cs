@@ -29,7 +29,8 @@ namespace QuavaNex
         {
             if (Directory.Exists(dir))
             {
-                watcher.Path = dir;
+                // The watcher takes no backslash path under Mono, where the separator is '/'.
+                watcher.Path = dir.Replace('\\', Path.DirectorySeparatorChar);
                 watcher.Filter = "*[]*";
                 watcher.Created += new FileSystemEventHandler(programaFoiModificado);
                 watcher.Changed += new FileSystemEventHandler(programaFoiModificado);

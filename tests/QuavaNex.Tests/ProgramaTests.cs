@@ -23,15 +23,24 @@ namespace QuavaNex.Tests
             return raiz;
         }
 
-        private static string rodaPrograma(string pt200, string temp)
+        /// <summary>
+        /// Joins the two parts as QuavaNexListener does; the program file is written before the
+        /// initial load or after the watcher starts.
+        /// </summary>
+        private static string rodaPrograma(string pt200, string temp, bool escreveAntes)
         {
+            string caminhoPT200 = Settings.Default.dirKme + @"PT200\DATA\STORE\DATA\";
+            if (escreveAntes) File.WriteAllText(Path.Combine(pt200, "PROG[]X.mcd"), Programa);
             ArquivoProgramaMonitorado monitor = new ArquivoProgramaMonitorado();
-            monitor.carregamentoInicial(pt200);
+            monitor.carregamentoInicial(caminhoPT200);
+            monitor.criaWatcherPT200(caminhoPT200);
+            if (!escreveAntes) File.WriteAllText(Path.Combine(pt200, "PROG[]X.mcd"), Programa);
             QuavaNexProgramaThread thread = new QuavaNexProgramaThread();
             thread.inicializaThread(temp);
             string saida = Path.Combine(pt200, "PROGL100.mcd");
             Pastas.Espera(() => File.Exists(saida) && Directory.GetFiles(temp).Length == 0, 20);
             thread.pararThread();
+            monitor.pararExecucaoDoWatcher();
             return File.Exists(saida) ? File.ReadAllText(saida) : null;
         }
 
@@ -41,9 +50,8 @@ namespace QuavaNex.Tests
             string pt200, temp;
             string raiz = preparaPastas(out pt200, out temp);
             File.WriteAllText(Path.Combine(raiz, "configLinha.txt"), "1,CM602-A\r\n2,CM602-B\r\n");
-            File.WriteAllText(Path.Combine(pt200, "PROG[]X.mcd"), Programa);
 
-            Assert.Equal(Programa.Replace("1 CM602-OLD 1 a\r\nI", "1 CM602-A 1 a\r\nI").Replace("2 CM602-OLD 2", "2 CM602-B 2"), rodaPrograma(pt200, temp));
+            Assert.Equal(Programa.Replace("1 CM602-OLD 1 a\r\nI", "1 CM602-A 1 a\r\nI").Replace("2 CM602-OLD 2", "2 CM602-B 2"), rodaPrograma(pt200, temp, true));
             Assert.Empty(Directory.GetFiles(temp));
         }
 
@@ -52,9 +60,8 @@ namespace QuavaNex.Tests
         {
             string pt200, temp;
             string raiz = preparaPastas(out pt200, out temp);
-            File.WriteAllText(Path.Combine(pt200, "PROG[]X.mcd"), Programa);
 
-            Assert.Contains("2 CM602-2 2 b", rodaPrograma(pt200, temp));
+            Assert.Contains("2 CM602-2 2 b", rodaPrograma(pt200, temp, false));
             Assert.Equal("1,CM602-1\r\n2,CM602-2\r\n", File.ReadAllText(Path.Combine(raiz, "configLinha.txt")));
         }
     }
