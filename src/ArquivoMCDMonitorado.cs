@@ -26,7 +26,7 @@ namespace QuavaNex {
         public static string getProgramaAtual(string nomeMaquina, string urlConexao)
         {
             string programa = "";
-            if (urlConexao != null && Directory.Exists(urlConexao))
+            if (Directory.Exists(urlConexao))
             {
                 FileInfo mcdInfo = new DirectoryInfo(urlConexao).GetFiles("*.mcd").OrderBy(f => f.LastWriteTime).LastOrDefault();
                 if (mcdInfo != null)
