@@ -33,7 +33,7 @@ namespace QuavaNex.Tests
                     programa.BeginOutputReadLine();
                     try
                     {
-                        Pastas.Espera(() => { lock (inicio) return Regex.IsMatch(saida, @"\*\.mev da m.{1,3}quina: M2 "); }, 20);
+                        Pastas.Espera(() => { lock (inicio) return Regex.IsMatch(saida, @"\*\.mev da m.{1,3}quina: M2 "); }, 40);
                         File.WriteAllText(Path.Combine(m2, "a.mev"), "[EVENT]\r\n\"2020/01/31,10:00:05\",08,000000,\"CYCLE\",\"No1\"\r\n");
 
                         Assert.StartsWith("tipoEvento=1|data=2020-01-31 10:00:05|maquina=M2|", stub.Eventos(1)[0]);

@@ -38,7 +38,9 @@ namespace QuavaNex.Tests
             QuavaNexProgramaThread thread = new QuavaNexProgramaThread();
             thread.inicializaThread(temp);
             string saida = Path.Combine(pt200, "PROGL100.mcd");
-            Pastas.Espera(() => File.Exists(saida) && Directory.GetFiles(temp).Length == 0, 20);
+            // A copy taken while the file was still empty is rewritten first; the thread's next pass,
+            // ten seconds later, takes the whole file.
+            Pastas.Espera(() => File.Exists(saida) && File.ReadAllText(saida).Contains("[Other]") && Directory.GetFiles(temp).Length == 0, 30);
             thread.pararThread();
             monitor.pararExecucaoDoWatcher();
             return File.Exists(saida) ? File.ReadAllText(saida) : null;
