@@ -50,7 +50,7 @@ namespace QuavaNex
         /// </summary>
         public string getEstagio()
         {
-            return Regex.Match(grupo(7) + " " + grupo(8), @"No([0-9]+)").Groups[1].Value;
+            return Regex.Match(getDescricao(), @"No([0-9]+)").Groups[1].Value;
         }
     }
 }

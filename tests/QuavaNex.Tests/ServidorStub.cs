@@ -46,13 +46,9 @@ namespace QuavaNex.Tests
         public string[] Eventos(int quantos)
         {
             string arquivo = Path.Combine(Pasta, "eventos.log");
-            for (int i = 0; i < 200; i++)
-            {
-                string[] linhas = File.Exists(arquivo) ? File.ReadAllLines(arquivo).Where(l => l != "").ToArray() : new string[0];
-                if (linhas.Length >= quantos) return linhas;
-                Thread.Sleep(100);
-            }
-            return File.Exists(arquivo) ? File.ReadAllLines(arquivo) : new string[0];
+            string[] linhas = null;
+            Pastas.Espera(() => (linhas = File.Exists(arquivo) ? File.ReadAllLines(arquivo).Where(l => l != "").ToArray() : new string[0]).Length >= quantos, 20);
+            return linhas;
         }
 
         public void Dispose()
