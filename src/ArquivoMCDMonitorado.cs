@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Runtime.CompilerServices;
 using QuavaNex.drabeto;
 using QuavaNex.eventos;
 using NLog;
@@ -74,6 +75,7 @@ namespace QuavaNex {
             return watcher.Path.Equals(urlConexao);
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public void arquivoMcdFoiModificado(object Sender, FileSystemEventArgs e)
         {
             log.Log(new NLog.LogEventInfo(LogLevel.Debug, log.Name, "Houve uma mudança na máquina: " + nomeMaquina + " - arquivo: " + e.FullPath));

@@ -6,6 +6,7 @@ using QuavaNex.drabeto;
 using QuavaNex.eventos;
 using NLog;
 using System.Threading;
+using System.Runtime.CompilerServices;
 
 
 namespace QuavaNex
@@ -126,9 +127,10 @@ namespace QuavaNex
 
 
         /// <summary>
-        /// Runs on a thread-pool thread for every Changed event. Events for other files can
-        /// overlap, and all of them share the four lists and backup files.
+        /// Runs on a thread-pool thread for every Changed event. The events of one instance run
+        /// one at a time, since all of them share the four lists and backup files.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public void arquivoMprFoiModificado(Object Sender, FileSystemEventArgs e)
         {
             // A file is handled once until a file with another name changes. Repeated Changed
@@ -378,8 +380,8 @@ namespace QuavaNex
                             {
                                 bool achou = false;
                                 AEventoErro evento = new AEventoErro();
-                                // RangeContagem is static, so it is shared by every instance and
-                                // thread. It holds the range of whichever section was read last.
+                                // RangeContagem is kept per thread. It holds the range of the
+                                // section read last on this thread.
                                 AEventoErro.RangeContagem = rangeContagem;
 
                                 logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Processando a linha " + Line + " do arquivo " + e.Name.ToString());

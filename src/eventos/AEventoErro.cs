@@ -2,11 +2,14 @@ namespace QuavaNex.eventos
 {
     /// <summary>
     /// Builds the error event of one [TakeUpMiss] or [ChipRcgMiss] row of a .mpr file; the date
-    /// comes from the file's "Date=" line and the count sums RangeContagem columns.
+    /// comes from the file's "Date=" line and the count sums RangeContagem columns. Both are kept
+    /// per thread, so files of several machines read at the same time do not mix them.
     /// </summary>
     internal class AEventoErro : AEvento
     {
+        [System.ThreadStatic]
         public static string dataEvt;
+        [System.ThreadStatic]
         public static int RangeContagem;
 
         public override drabeto.eventoDTO processarEvento(string linhaArquivo, string arquivo)
