@@ -99,6 +99,7 @@ namespace QuavaNex {
                 catch (Exception ex)
                 {
                     log.Log(new NLog.LogEventInfo(LogLevel.Error, log.Name, "Ocorreu um erro ao tentar processar o arquivo: " + ex.Message + "\r\n" + ex.StackTrace));
+                    return;
                 }
                 ultimoArquivo = e.Name;
             }

@@ -695,10 +695,11 @@ namespace QuavaNex
                 {
                     logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Ocorreu um erro ao tentar processar o arquivo: "+ f.Message+"\r\n"+f.StackTrace);
                     log.Log(logInfo);
+                    return;
                 }
                
-                // This is set even when processing failed, so the same file name is not retried
-                // until another file changes.
+                // Set only when the file was processed, so a failed file is read again at its
+                // next change.
                 this.ultimoArquivo = e.Name;
             }
         }

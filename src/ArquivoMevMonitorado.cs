@@ -87,9 +87,10 @@ namespace QuavaNex {
             // Specify what is done when a file is changed, created, or deleted.
         
             if (ultimoArquivo != e.Name) {
+                StreamReader sr = null;
                 try {
                     log.Log(new NLog.LogEventInfo(LogLevel.Debug, log.Name, "Posso processar o arquivo: " + e.Name));
-                    StreamReader sr = new StreamReader(File.OpenRead(e.FullPath));
+                    sr = new StreamReader(File.OpenRead(e.FullPath));
 
                     bool pularParaELinhaDeEvento = false;
 
@@ -139,9 +140,11 @@ namespace QuavaNex {
                 }
                 catch(Exception ex)
                 {
-                    // On failure the reader is not closed and the file is still recorded as
-                    // processed, so it is not retried under the same name.
+                    // On failure the reader is closed and the file is not recorded as
+                    // processed, so a later change to it is processed again.
                     log.Log(new NLog.LogEventInfo(LogLevel.Error, log.Name, "Ocorreu um erro ao tentar processar o arquivo: " + ex.Message + "\r\n" + ex.StackTrace));
+                    if (sr != null) sr.Close();
+                    return;
                 }
                 
                 ultimoArquivo = e.Name;

@@ -33,5 +33,24 @@ namespace QuavaNex.Tests
                     eventos.Length == 5 ? new[] { eventos[1], eventos[2], eventos[3], eventos[4] } : eventos);
             }
         }
+
+        [Fact]
+        public void MevQueNaoPodeSerAbertoEhLidoNaMudancaSeguinte()
+        {
+            using (ServidorStub stub = new ServidorStub())
+            {
+                string pasta = Pastas.Nova();
+                new ArquivoMevMonitorado().criarWatcherParaTratarMudancaNoDiretorio(pasta, "M1");
+                string arquivo = Path.Combine(pasta, "c.mev");
+                using (StreamWriter maquina = new StreamWriter(new FileStream(arquivo, FileMode.Create, FileAccess.Write, FileShare.None)))
+                {
+                    maquina.Write("[EVENT]\r\n");
+                    maquina.Flush();
+                    System.Threading.Thread.Sleep(2000);
+                }
+                File.AppendAllText(arquivo, "\"2020/01/31,10:00:05\",08,000000,\"CYCLE\",\"No1\"\r\n");
+                Assert.Equal(new[] { "tipoEvento=1|data=2020-01-31 10:00:05|maquina=M1|linha=L01|programa=|codigo=08|descricaoEvento=CYCLE No1" }, stub.Eventos(1));
+            }
+        }
     }
 }
