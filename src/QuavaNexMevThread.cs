@@ -22,9 +22,9 @@ namespace QuavaNex
             this.maquina = maquina;
             watcher.Path = urlconexao;
             watcher.IncludeSubdirectories = false;
-            // With only CreationTime in the filter, the Changed handler fires when a file's
-            // creation time changes, not when text is appended.
-            watcher.NotifyFilter = NotifyFilters.CreationTime;
+            // With LastWrite and Size in the filter, the Changed handler fires when a file's
+            // content is written or appended.
+            watcher.NotifyFilter = NotifyFilters.LastWrite | NotifyFilters.Size;
             watcher.Filter = "*.mev";
             watcher.Changed += new FileSystemEventHandler(monitoraArquivoMev);
             watcher.EnableRaisingEvents = true;
@@ -54,6 +54,9 @@ namespace QuavaNex
 
             log.Log(theEvent);
             isProcessarMev = false;
+            watcher.EnableRaisingEvents = false;
+            watcher.Dispose();
+            watcher = new FileSystemWatcher();
  
         }
 
