@@ -257,8 +257,8 @@ namespace QuavaNex
                     try
                     {
                         // File.Delete does not throw when the file is absent, so the catch only
-                        // covers failures such as a locked file or a missing folder. The message
-                        // built in either branch is never logged.
+                        // covers failures such as a locked file or a missing folder. Only the
+                        // failure message is logged.
                         System.IO.File.Delete(path);
                         System.IO.File.Delete(path2);
                         System.IO.File.Delete(path3);
@@ -270,6 +270,7 @@ namespace QuavaNex
                     catch
                     {
                         logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao deletar os arquivos de backup da contagem dos componentes no path: " + path);
+                        log.Log(logInfo);
                     }
                 }
 
@@ -323,6 +324,7 @@ namespace QuavaNex
                                         catch
                                         {
                                             logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao deletar os arquivos de backup da contagem dos componentes no path: " + path);
+                                            log.Log(logInfo);
                                         }
                                     }
                                     else if (getSufixoArquivoMPR(e.Name).Equals("02"))
@@ -339,6 +341,7 @@ namespace QuavaNex
                                         catch
                                         {
                                             logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao deletar os arquivos de backup da contagem dos componentes no path: " + path2);
+                                            log.Log(logInfo);
                                         }
                                     }
                                 }
@@ -625,6 +628,7 @@ namespace QuavaNex
                             catch
                             {
                                 logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao salvar o backup dos eventos TakeUpMiss no path: " + path);
+                                log.Log(logInfo);
                             }
                         }
 
@@ -643,7 +647,8 @@ namespace QuavaNex
                             }
                             catch
                             {
-                                logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao salvar o backup dos eventos TakeUpMiss no path: " + path);
+                                logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao salvar o backup dos eventos TakeUpMiss no path: " + path2);
+                                log.Log(logInfo);
                             }
                         }
 
@@ -663,7 +668,8 @@ namespace QuavaNex
                             }
                             catch
                             {
-                                logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao salvar o backup dos eventos ChipRcgMiss no path: " + path);
+                                logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao salvar o backup dos eventos ChipRcgMiss no path: " + path3);
+                                log.Log(logInfo);
                             }
                         }
 
@@ -683,7 +689,8 @@ namespace QuavaNex
                             }
                             catch
                             {
-                                logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao salvar o backup dos eventos ChipRcgMiss no path: " + path);
+                                logInfo = new LogEventInfo(LogLevel.Info, this.log.Name, "Falha ao salvar o backup dos eventos ChipRcgMiss no path: " + path4);
+                                log.Log(logInfo);
                             }
                         }
 

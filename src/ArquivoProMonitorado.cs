@@ -71,6 +71,7 @@ namespace QuavaNex
             {
                 NLog.LogEventInfo error =
                  new NLog.LogEventInfo(NLog.LogLevel.Error, maquina, "Arquivo não existe: " + e.FullPath);
+                log.Log(error);
             }
         }
 

@@ -125,6 +125,7 @@ namespace QuavaNex
                                 {
                                     NLog.LogEventInfo error =
                                        new NLog.LogEventInfo(NLog.LogLevel.Error, log.Name, "Erro: " + e.Message + "\r\n" + e.StackTrace);
+                                    log.Log(error);
                                 }
                             }
                         } while ((conteudoLinha = readerStreamReader.ReadLine()) != null);

@@ -321,8 +321,9 @@ namespace QuavaNex.classes
             }
             catch (Exception e)
             {
-                // The event is built but never passed to a logger, so it is not written anywhere.
+                // The event is built and written through the class logger.
                 LogEventInfo evento = new LogEventInfo(LogLevel.Error, maquina, "trataArquivo - Erro : " + e.Message + "\r\n" + e.StackTrace);
+                LogManager.GetCurrentClassLogger().Log(evento);
             }
         }
     }
