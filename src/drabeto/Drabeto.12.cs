@@ -12,45 +12,45 @@ public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProto
     public event getObjsLayoutRoteiroDTOCompletedEventHandler getObjsLayoutRoteiroDTOCompleted {
         // Combining with += keeps every subscription. Adding the same handler twice makes it run
         // twice per completion and needs two removals.
-        add { nj += value; }
+        add { getObjsLayoutRoteiroDTOHandler += value; }
         // Removing a handler that was never added leaves the field unchanged. Removing the last
         // one sets the field to null.
-        remove { nj -= value; }
+        remove { getObjsLayoutRoteiroDTOHandler -= value; }
     }
     
     public event getImgsGTsDTOCompletedEventHandler getImgsGTsDTOCompleted {
-        add { nk += value; }
-        remove { nk -= value; }
+        add { getImgsGTsDTOHandler += value; }
+        remove { getImgsGTsDTOHandler -= value; }
     }
     
     public event getDetalheMonitorizacaoPtGarnedexDTOCompletedEventHandler getDetalheMonitorizacaoPtGarnedexDTOCompleted {
-        add { nl += value; }
-        remove { nl -= value; }
+        add { getDetalheMonitorizacaoPtGarnedexDTOHandler += value; }
+        remove { getDetalheMonitorizacaoPtGarnedexDTOHandler -= value; }
     }
     
     public event getDwFolhasPorCodCompletedEventHandler getDwFolhasPorCodCompleted {
-        add { nm += value; }
-        remove { nm -= value; }
+        add { getDwFolhasPorCodHandler += value; }
+        remove { getDwFolhasPorCodHandler -= value; }
     }
     
     public event pesquisarProdutosPaiDisponiveisCompletedEventHandler pesquisarProdutosPaiDisponiveisCompleted {
-        add { nn += value; }
-        remove { nn -= value; }
+        add { pesquisarProdutosPaiDisponiveisHandler += value; }
+        remove { pesquisarProdutosPaiDisponiveisHandler -= value; }
     }
     
     public event getListaIcDTOCompletedEventHandler getListaIcDTOCompleted {
-        add { no += value; }
-        remove { no -= value; }
+        add { getListaIcDTOHandler += value; }
+        remove { getListaIcDTOHandler -= value; }
     }
     
     public event removeIcDTOCompletedEventHandler removeIcDTOCompleted {
-        add { np += value; }
-        remove { np -= value; }
+        add { removeIcDTOHandler += value; }
+        remove { removeIcDTOHandler -= value; }
     }
     
     public event getListaIhmDTOCompletedEventHandler getListaIhmDTOCompleted {
-        add { nq += value; }
-        remove { nq -= value; }
+        add { getListaIhmDTOHandler += value; }
+        remove { getListaIhmDTOHandler -= value; }
     }
     
     /// <summary>
@@ -59,73 +59,73 @@ public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProto
     /// another's completion.
     /// </summary>
     public event setihmDTOCompletedEventHandler setihmDTOCompleted {
-        add { nr += value; }
-        remove { nr -= value; }
+        add { setihmDTOHandler += value; }
+        remove { setihmDTOHandler -= value; }
     }
     
     public event removeIhmDTOCompletedEventHandler removeIhmDTOCompleted {
-        add { nt += value; }
-        remove { nt -= value; }
+        add { removeIhmDTOHandler += value; }
+        remove { removeIhmDTOHandler -= value; }
     }
     
     public event getListaMSDTOCompletedEventHandler getListaMSDTOCompleted {
-        add { nu += value; }
-        remove { nu -= value; }
+        add { getListaMSDTOHandler += value; }
+        remove { getListaMSDTOHandler -= value; }
     }
     
     public event setMSDTOCompletedEventHandler setMSDTOCompleted {
-        add { nv += value; }
-        remove { nv -= value; }
+        add { setMSDTOHandler += value; }
+        remove { setMSDTOHandler -= value; }
     }
     
     public event removeMSDTOCompletedEventHandler removeMSDTOCompleted {
-        add { nw += value; }
-        remove { nw -= value; }
+        add { removeMSDTOHandler += value; }
+        remove { removeMSDTOHandler -= value; }
     }
     
     public event getTodosUPDTOCompletedEventHandler getTodosUPDTOCompleted {
-        add { nx += value; }
-        remove { nx -= value; }
+        add { getTodosUPDTOHandler += value; }
+        remove { getTodosUPDTOHandler -= value; }
     }
     
     public event getTodosIcDTOCompletedEventHandler getTodosIcDTOCompleted {
-        add { ny += value; }
-        remove { ny -= value; }
+        add { getTodosIcDTOHandler += value; }
+        remove { getTodosIcDTOHandler -= value; }
     }
     
     public event pesquisarMsIcPorUrlConexaoCompletedEventHandler pesquisarMsIcPorUrlConexaoCompleted {
-        add { nz += value; }
-        remove { nz -= value; }
+        add { pesquisarMsIcPorUrlConexaoHandler += value; }
+        remove { pesquisarMsIcPorUrlConexaoHandler -= value; }
     }
 
     public event getTodosIhmDTOCompletedEventHandler getTodosIhmDTOCompleted {
-        add { oa += value; }
-        remove { oa -= value; }
+        add { getTodosIhmDTOHandler += value; }
+        remove { getTodosIhmDTOHandler -= value; }
     }
     
     public event getListaupDTOCompletedEventHandler getListaupDTOCompleted {
-        add { ob += value; }
-        remove { ob -= value; }
+        add { getListaupDTOHandler += value; }
+        remove { getListaupDTOHandler -= value; }
     }
     
     public event setupDTOCompletedEventHandler setupDTOCompleted {
-        add { oc += value; }
-        remove { oc -= value; }
+        add { setupDTOHandler += value; }
+        remove { setupDTOHandler -= value; }
     }
     
     public event removeUpDTOCompletedEventHandler removeUpDTOCompleted {
-        add { od += value; }
-        remove { od -= value; }
+        add { removeUpDTOHandler += value; }
+        remove { removeUpDTOHandler -= value; }
     }
     
     public event getTodosPrUpCompletedEventHandler getTodosPrUpCompleted {
-        add { oe += value; }
-        remove { oe -= value; }
+        add { getTodosPrUpHandler += value; }
+        remove { getTodosPrUpHandler -= value; }
     }
     
     public event pesquisaListaEvtDTOCompletedEventHandler pesquisaListaEvtDTOCompleted {
-        add { of += value; }
-        remove { of -= value; }
+        add { pesquisaListaEvtDTOHandler += value; }
+        remove { pesquisaListaEvtDTOHandler -= value; }
     }
 
     /// <summary>
@@ -133,13 +133,13 @@ public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProto
     /// settings never receives read results from pesquisaConfiguracaoHibernate.
     /// </summary>
     public event salvarConfiguracoesHibernateCompletedEventHandler salvarConfiguracoesHibernateCompleted {
-        add { og += value; }
-        remove { og -= value; }
+        add { salvarConfiguracoesHibernateHandler += value; }
+        remove { salvarConfiguracoesHibernateHandler -= value; }
     }
 
     public event pesquisaConfiguracaoHibernateCompletedEventHandler pesquisaConfiguracaoHibernateCompleted {
-        add { oh += value; }
-        remove { oh -= value; }
+        add { pesquisaConfiguracaoHibernateHandler += value; }
+        remove { pesquisaConfiguracaoHibernateHandler -= value; }
     }
 }
 }

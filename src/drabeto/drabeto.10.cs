@@ -11,141 +11,141 @@ namespace QuavaNex.drabeto {
             // Explicit accessors route subscriptions into a backing delegate, so whatever raises
             // this event must invoke that delegate. Renaming the backing member here without
             // changing the raise site would leave handlers never called.
-            add { lp += value; }
+            add { pesquisaProdutoIACHandler += value; }
             // Removing a handler that was never added, or passing null, leaves the delegate
             // unchanged and throws nothing.
-            remove { lp -= value; }
+            remove { pesquisaProdutoIACHandler -= value; }
         }
         
         /// <remarks/>
         public event getPtsAtivosCompletedEventHandler getPtsAtivosCompleted {
             // Adding the same handler twice makes it run twice per completion. Each subscription
             // needs its own matching removal.
-            add { lq += value; }
+            add { getPtsAtivosHandler += value; }
             // Delegate removal drops the last matching occurrence. If a handler was added twice,
             // one removal still leaves one call.
-            remove { lq -= value; }
+            remove { getPtsAtivosHandler -= value; }
         }
         
         /// <remarks/>
         public event buscarIndicadoresMinMetaMaxCompletedEventHandler buscarIndicadoresMinMetaMaxCompleted {
             // Each event must keep its own backing delegate. Pointing two events at the same
             // member would fire both sets of handlers for either call's completion.
-            add { lr += value; }
-            remove { lr -= value; }
+            add { buscarIndicadoresMinMetaMaxHandler += value; }
+            remove { buscarIndicadoresMinMetaMaxHandler -= value; }
         }
         
         /// <remarks/>
         public event getOmPtDwRotapassoCompletedEventHandler getOmPtDwRotapassoCompleted {
             // Handlers run in the order they were added.
-            add { ls += value; }
-            remove { ls -= value; }
+            add { getOmPtDwRotapassoHandler += value; }
+            remove { getOmPtDwRotapassoHandler -= value; }
         }
         
         /// <remarks/>
         public event pesquisarPlanoECPsCompletedEventHandler pesquisarPlanoECPsCompleted {
-            add { lt += value; }
-            remove { lt -= value; }
+            add { pesquisarPlanoECPsHandler += value; }
+            remove { pesquisarPlanoECPsHandler -= value; }
         }
         
         /// <remarks/>
         public event pesquisarCentrosTrabalhoCompletedEventHandler pesquisarCentrosTrabalhoCompleted {
-            add { lu += value; }
-            remove { lu -= value; }
+            add { pesquisarCentrosTrabalhoHandler += value; }
+            remove { pesquisarCentrosTrabalhoHandler -= value; }
         }
         
         /// <remarks/>
         public event pesquisarCentrosComCPsDeProdutosIguaisCompletedEventHandler pesquisarCentrosComCPsDeProdutosIguaisCompleted {
-            add { lv += value; }
-            remove { lv -= value; }
+            add { pesquisarCentrosComCPsDeProdutosIguaisHandler += value; }
+            remove { pesquisarCentrosComCPsDeProdutosIguaisHandler -= value; }
         }
         
         /// <remarks/>
         public event salvarPlanoManipulacaoCompletedEventHandler salvarPlanoManipulacaoCompleted {
             // Once every handler has been removed the combined delegate becomes null, so the code
             // that raises the event has to check for null before invoking.
-            add { lw += value; }
-            remove { lw -= value; }
+            add { salvarPlanoManipulacaoHandler += value; }
+            remove { salvarPlanoManipulacaoHandler -= value; }
         }
         
         /// <remarks/>
         public event pesquisarEstoqueMateriaPrimaCompletedEventHandler pesquisarEstoqueMateriaPrimaCompleted {
-            add { lx += value; }
-            remove { lx -= value; }
+            add { pesquisarEstoqueMateriaPrimaHandler += value; }
+            remove { pesquisarEstoqueMateriaPrimaHandler -= value; }
         }
         
         /// <remarks/>
         public event salvarPrevChegadaMateriaPrimaCompletedEventHandler salvarPrevChegadaMateriaPrimaCompleted {
-            add { ly += value; }
-            remove { ly -= value; }
+            add { salvarPrevChegadaMateriaPrimaHandler += value; }
+            remove { salvarPrevChegadaMateriaPrimaHandler -= value; }
         }
         
         /// <remarks/>
         public event pesquisarPpClienteCompletedEventHandler pesquisarPpClienteCompleted {
-            add { lz += value; }
-            remove { lz -= value; }
+            add { pesquisarPpClienteHandler += value; }
+            remove { pesquisarPpClienteHandler -= value; }
         }
         
         /// <remarks/>
         public event importarPlanilhaEstruturaProdutoCompletedEventHandler importarPlanilhaEstruturaProdutoCompleted {
-            add { ma += value; }
-            remove { ma -= value; }
+            add { importarPlanilhaEstruturaProdutoHandler += value; }
+            remove { importarPlanilhaEstruturaProdutoHandler -= value; }
         }
         
         /// <remarks/>
         public event getSapEstoquesDTOCompletedEventHandler getSapEstoquesDTOCompleted {
-            add { mb += value; }
-            remove { mb -= value; }
+            add { getSapEstoquesDTOHandler += value; }
+            remove { getSapEstoquesDTOHandler -= value; }
         }
         
         /// <remarks/>
         public event getSapConhecimentosDTOCompletedEventHandler getSapConhecimentosDTOCompleted {
-            add { mc += value; }
-            remove { mc -= value; }
+            add { getSapConhecimentosDTOHandler += value; }
+            remove { getSapConhecimentosDTOHandler -= value; }
         }
         
         /// <remarks/>
         public event pesquisarOmPtsAtivosComGtCompletedEventHandler pesquisarOmPtsAtivosComGtCompleted {
-            add { md += value; }
-            remove { md -= value; }
+            add { pesquisarOmPtsAtivosComGtHandler += value; }
+            remove { pesquisarOmPtsAtivosComGtHandler -= value; }
         }
         
         /// <remarks/>
         public event pesquisarApontamentoProducaoCompletedEventHandler pesquisarApontamentoProducaoCompleted {
-            add { me += value; }
-            remove { me -= value; }
+            add { pesquisarApontamentoProducaoHandler += value; }
+            remove { pesquisarApontamentoProducaoHandler -= value; }
         }
         
         /// <remarks/>
         public event pesquisarTurnosCompletedEventHandler pesquisarTurnosCompleted {
-            add { mf += value; }
-            remove { mf -= value; }
+            add { pesquisarTurnosHandler += value; }
+            remove { pesquisarTurnosHandler -= value; }
         }
         
         /// <remarks/>
         public event pesquisaProdutoNaFolhaCompletedEventHandler pesquisaProdutoNaFolhaCompleted {
-            add { mg += value; }
-            remove { mg -= value; }
+            add { pesquisaProdutoNaFolhaHandler += value; }
+            remove { pesquisaProdutoNaFolhaHandler -= value; }
         }
         
         /// <remarks/>
         public event salvarApontamentoProducaoCompletedEventHandler salvarApontamentoProducaoCompleted {
             // A handler that stays subscribed keeps its target object reachable for as long as
             // this client lives. Forms that subscribe should remove their handler when they close.
-            add { mh += value; }
-            remove { mh -= value; }
+            add { salvarApontamentoProducaoHandler += value; }
+            remove { salvarApontamentoProducaoHandler -= value; }
         }
         
         /// <remarks/>
         public event getEspecializaAponCompletedEventHandler getEspecializaAponCompleted {
-            add { mi += value; }
-            remove { mi -= value; }
+            add { getEspecializaAponHandler += value; }
+            remove { getEspecializaAponHandler -= value; }
         }
         
         /// <remarks/>
         public event getTmgConhecimentosDTOCompletedEventHandler getTmgConhecimentosDTOCompleted {
-            add { mj += value; }
-            remove { mj -= value; }
+            add { getTmgConhecimentosDTOHandler += value; }
+            remove { getTmgConhecimentosDTOHandler -= value; }
         }
         
         /// <remarks/>
@@ -153,8 +153,8 @@ namespace QuavaNex.drabeto {
             // Handlers added to the same event accumulate across calls. Each asynchronous
             // completion invokes every handler currently subscribed, not only the one added just
             // before that call.
-            add { mk += value; }
-            remove { mk -= value; }
+            add { salvarAlertaPlanejamentoHandler += value; }
+            remove { salvarAlertaPlanejamentoHandler -= value; }
         }
     }
 }

@@ -47,118 +47,118 @@ namespace QuavaNex.drabeto {
     public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event pesquisarPlanoIndisponibilidadeCompletedEventHandler pesquisarPlanoIndisponibilidadeCompleted {
-            add { this.ml += value; }
-            remove { this.ml -= value; }
+            add { this.pesquisarPlanoIndisponibilidadeHandler += value; }
+            remove { this.pesquisarPlanoIndisponibilidadeHandler -= value; }
         }
 
         public event salvarPlanoIndisponibilidadeCompletedEventHandler salvarPlanoIndisponibilidadeCompleted {
-            add { this.mm += value; }
-            remove { this.mm -= value; }
+            add { this.salvarPlanoIndisponibilidadeHandler += value; }
+            remove { this.salvarPlanoIndisponibilidadeHandler -= value; }
         }
 
         public event excluirPlanoIndisponibilidadeCompletedEventHandler excluirPlanoIndisponibilidadeCompleted {
-            add { this.mn += value; }
-            remove { this.mn -= value; }
+            add { this.excluirPlanoIndisponibilidadeHandler += value; }
+            remove { this.excluirPlanoIndisponibilidadeHandler -= value; }
         }
 
         public event pesquisarPlanosPlanejamentoProducaoCompletedEventHandler pesquisarPlanosPlanejamentoProducaoCompleted {
-            add { this.mo += value; }
-            remove { this.mo -= value; }
+            add { this.pesquisarPlanosPlanejamentoProducaoHandler += value; }
+            remove { this.pesquisarPlanosPlanejamentoProducaoHandler -= value; }
         }
 
         public event pesquisarAcompanhamentosDoPlanoCompletedEventHandler pesquisarAcompanhamentosDoPlanoCompleted {
-            add { this.mp += value; }
-            remove { this.mp -= value; }
+            add { this.pesquisarAcompanhamentosDoPlanoHandler += value; }
+            remove { this.pesquisarAcompanhamentosDoPlanoHandler -= value; }
         }
 
         public event pesquisarMsTpEvtsCompletedEventHandler pesquisarMsTpEvtsCompleted {
-            add { this.mq += value; }
-            remove { this.mq -= value; }
+            add { this.pesquisarMsTpEvtsHandler += value; }
+            remove { this.pesquisarMsTpEvtsHandler -= value; }
         }
 
         public event pesquisarOmTpptsCompletedEventHandler pesquisarOmTpptsCompleted {
-            add { this.mr += value; }
-            remove { this.mr -= value; }
+            add { this.pesquisarOmTpptsHandler += value; }
+            remove { this.pesquisarOmTpptsHandler -= value; }
         }
 
         public event pesquisaIndsCompletedEventHandler pesquisaIndsCompleted {
-            add { this.mt += value; }
-            remove { this.mt -= value; }
+            add { this.pesquisaIndsHandler += value; }
+            remove { this.pesquisaIndsHandler -= value; }
         }
 
         public event pesquisarMsDetectorCompletedEventHandler pesquisarMsDetectorCompleted {
-            add { this.mu += value; }
-            remove { this.mu -= value; }
+            add { this.pesquisarMsDetectorHandler += value; }
+            remove { this.pesquisarMsDetectorHandler -= value; }
         }
 
         public event excluirMsDetectorsCompletedEventHandler excluirMsDetectorsCompleted {
-            add { this.mv += value; }
-            remove { this.mv -= value; }
+            add { this.excluirMsDetectorsHandler += value; }
+            remove { this.excluirMsDetectorsHandler -= value; }
         }
 
         public event salvarCmEstruturaCompletedEventHandler salvarCmEstruturaCompleted {
-            add { this.mw += value; }
-            remove { this.mw -= value; }
+            add { this.salvarCmEstruturaHandler += value; }
+            remove { this.salvarCmEstruturaHandler -= value; }
         }
 
         public event importarSapCompletedEventHandler importarSapCompleted {
-            add { this.mx += value; }
-            remove { this.mx -= value; }
+            add { this.importarSapHandler += value; }
+            remove { this.importarSapHandler -= value; }
         }
 
         public event importarCiclosCompletedEventHandler importarCiclosCompleted {
-            add { this.my += value; }
-            remove { this.my -= value; }
+            add { this.importarCiclosHandler += value; }
+            remove { this.importarCiclosHandler -= value; }
         }
 
         public event importarProducaoCompletedEventHandler importarProducaoCompleted {
-            add { this.mz += value; }
-            remove { this.mz -= value; }
+            add { this.importarProducaoHandler += value; }
+            remove { this.importarProducaoHandler -= value; }
         }
 
         public event simularPlanoCompletedEventHandler simularPlanoCompleted {
-            add { this.na += value; }
-            remove { this.na -= value; }
+            add { this.simularPlanoHandler += value; }
+            remove { this.simularPlanoHandler -= value; }
         }
 
         public event pesquisarPpCmCompletedEventHandler pesquisarPpCmCompleted {
-            add { this.nb += value; }
-            remove { this.nb -= value; }
+            add { this.pesquisarPpCmHandler += value; }
+            remove { this.pesquisarPpCmHandler -= value; }
         }
 
         public event removePpCmCompletedEventHandler removePpCmCompleted {
-            add { this.nc += value; }
-            remove { this.nc -= value; }
+            add { this.removePpCmHandler += value; }
+            remove { this.removePpCmHandler -= value; }
         }
 
         public event importarPlanilhaSAPCompletedEventHandler importarPlanilhaSAPCompleted {
-            add { this.nd += value; }
-            remove { this.nd -= value; }
+            add { this.importarPlanilhaSAPHandler += value; }
+            remove { this.importarPlanilhaSAPHandler -= value; }
         }
 
         public event pesquisarCpComPedidoCompletedEventHandler pesquisarCpComPedidoCompleted {
-            add { this.ne += value; }
-            remove { this.ne -= value; }
+            add { this.pesquisarCpComPedidoHandler += value; }
+            remove { this.pesquisarCpComPedidoHandler -= value; }
         }
 
         public event pesquisaListaPredecessoraCPCompletedEventHandler pesquisaListaPredecessoraCPCompleted {
-            add { this.nf += value; }
-            remove { this.nf -= value; }
+            add { this.pesquisaListaPredecessoraCPHandler += value; }
+            remove { this.pesquisaListaPredecessoraCPHandler -= value; }
         }
 
         public event pesquisarTodosCpComPedidoAtivoCompletedEventHandler pesquisarTodosCpComPedidoAtivoCompleted {
-            add { this.ng += value; }
-            remove { this.ng -= value; }
+            add { this.pesquisarTodosCpComPedidoAtivoHandler += value; }
+            remove { this.pesquisarTodosCpComPedidoAtivoHandler -= value; }
         }
 
         public event pesquisarCpByProdutoFinalCompletedEventHandler pesquisarCpByProdutoFinalCompleted {
-            add { this.nh += value; }
-            remove { this.nh -= value; }
+            add { this.pesquisarCpByProdutoFinalHandler += value; }
+            remove { this.pesquisarCpByProdutoFinalHandler -= value; }
         }
 
         public event getImgsPTsDTOCompletedEventHandler getImgsPTsDTOCompleted {
-            add { this.ni += value; }
-            remove { this.ni -= value; }
+            add { this.getImgsPTsDTOHandler += value; }
+            remove { this.getImgsPTsDTOHandler -= value; }
         }
     }
 }

@@ -66,123 +66,123 @@ namespace QuavaNex.drabeto {
         }
 
         public event salvarConfiguracaoLog4jCompletedEventHandler salvarConfiguracaoLog4jCompleted {
-            add { AddHandler(ref oi, value); }
-            remove { RemoveHandler(ref oi, value); }
+            add { AddHandler(ref salvarConfiguracaoLog4jHandler, value); }
+            remove { RemoveHandler(ref salvarConfiguracaoLog4jHandler, value); }
         }
 
         public event carregarPropriedadesLog4jDTOCompletedEventHandler carregarPropriedadesLog4jDTOCompleted {
-            add { AddHandler(ref oj, value); }
-            remove { RemoveHandler(ref oj, value); }
+            add { AddHandler(ref carregarPropriedadesLog4jDTOHandler, value); }
+            remove { RemoveHandler(ref carregarPropriedadesLog4jDTOHandler, value); }
         }
 
         public event configuraWebXmlCompletedEventHandler configuraWebXmlCompleted {
-            add { AddHandler(ref ok, value); }
-            remove { RemoveHandler(ref ok, value); }
+            add { AddHandler(ref configuraWebXmlHandler, value); }
+            remove { RemoveHandler(ref configuraWebXmlHandler, value); }
         }
 
         public event pesquisarWebXmlCompletedEventHandler pesquisarWebXmlCompleted {
-            add { AddHandler(ref ol, value); }
-            remove { RemoveHandler(ref ol, value); }
+            add { AddHandler(ref pesquisarWebXmlHandler, value); }
+            remove { RemoveHandler(ref pesquisarWebXmlHandler, value); }
         }
 
         public event pesquisarLogCompletedEventHandler pesquisarLogCompleted {
-            add { AddHandler(ref om, value); }
-            remove { RemoveHandler(ref om, value); }
+            add { AddHandler(ref pesquisarLogHandler, value); }
+            remove { RemoveHandler(ref pesquisarLogHandler, value); }
         }
 
         public event isUsuarioOperadorAutenticadoCompletedEventHandler isUsuarioOperadorAutenticadoCompleted {
-            add { AddHandler(ref oo, value); }
-            remove { RemoveHandler(ref oo, value); }
+            add { AddHandler(ref isUsuarioOperadorAutenticadoHandler, value); }
+            remove { RemoveHandler(ref isUsuarioOperadorAutenticadoHandler, value); }
         }
 
         public event consultaCompletedEventHandler consultaCompleted {
-            add { AddHandler(ref op, value); }
-            remove { RemoveHandler(ref op, value); }
+            add { AddHandler(ref consultaHandler, value); }
+            remove { RemoveHandler(ref consultaHandler, value); }
         }
 
         public event pesquisarListaBcsCompletedEventHandler pesquisarListaBcsCompleted {
-            add { AddHandler(ref oq, value); }
-            remove { RemoveHandler(ref oq, value); }
+            add { AddHandler(ref pesquisarListaBcsHandler, value); }
+            remove { RemoveHandler(ref pesquisarListaBcsHandler, value); }
         }
 
         public event importacaoManualCompletedEventHandler importacaoManualCompleted {
-            add { AddHandler(ref os, value); }
-            remove { RemoveHandler(ref os, value); }
+            add { AddHandler(ref importacaoManualHandler, value); }
+            remove { RemoveHandler(ref importacaoManualHandler, value); }
         }
 
         public event carregaTabelasBasicasCompletedEventHandler carregaTabelasBasicasCompleted {
-            add { AddHandler(ref ot, value); }
-            remove { RemoveHandler(ref ot, value); }
+            add { AddHandler(ref carregaTabelasBasicasHandler, value); }
+            remove { RemoveHandler(ref carregaTabelasBasicasHandler, value); }
         }
 
         public event getListaMsICCompletedEventHandler getListaMsICCompleted {
-            add { AddHandler(ref ou, value); }
-            remove { RemoveHandler(ref ou, value); }
+            add { AddHandler(ref getListaMsICHandler, value); }
+            remove { RemoveHandler(ref getListaMsICHandler, value); }
         }
 
         public event salvarIcSimplificadoCompletedEventHandler salvarIcSimplificadoCompleted {
-            add { AddHandler(ref ov, value); }
-            remove { RemoveHandler(ref ov, value); }
+            add { AddHandler(ref salvarIcSimplificadoHandler, value); }
+            remove { RemoveHandler(ref salvarIcSimplificadoHandler, value); }
         }
 
         public event salvarIcDTOCompletedEventHandler salvarIcDTOCompleted {
-            add { AddHandler(ref ow, value); }
-            remove { RemoveHandler(ref ow, value); }
+            add { AddHandler(ref salvarIcDTOHandler, value); }
+            remove { RemoveHandler(ref salvarIcDTOHandler, value); }
         }
 
         public event getListBcDTOCompletedEventHandler getListBcDTOCompleted {
-            add { AddHandler(ref ox, value); }
-            remove { RemoveHandler(ref ox, value); }
+            add { AddHandler(ref getListBcDTOHandler, value); }
+            remove { RemoveHandler(ref getListBcDTOHandler, value); }
         }
 
         public event getListaMsUPCompletedEventHandler getListaMsUPCompleted {
-            add { AddHandler(ref oy, value); }
-            remove { RemoveHandler(ref oy, value); }
+            add { AddHandler(ref getListaMsUPHandler, value); }
+            remove { RemoveHandler(ref getListaMsUPHandler, value); }
         }
 
         public event getUltimoTempoRealPtCompletedEventHandler getUltimoTempoRealPtCompleted {
-            add { AddHandler(ref oz, value); }
-            remove { RemoveHandler(ref oz, value); }
+            add { AddHandler(ref getUltimoTempoRealPtHandler, value); }
+            remove { RemoveHandler(ref getUltimoTempoRealPtHandler, value); }
         }
 
         public event getTodosOsTurnosCompletedEventHandler getTodosOsTurnosCompleted {
-            add { AddHandler(ref pb, value); }
-            remove { RemoveHandler(ref pb, value); }
+            add { AddHandler(ref getTodosOsTurnosHandler, value); }
+            remove { RemoveHandler(ref getTodosOsTurnosHandler, value); }
         }
 
         public event getTodosProdutosDTOCompletedEventHandler getTodosProdutosDTOCompleted {
-            add { AddHandler(ref pc, value); }
-            remove { RemoveHandler(ref pc, value); }
+            add { AddHandler(ref getTodosProdutosDTOHandler, value); }
+            remove { RemoveHandler(ref getTodosProdutosDTOHandler, value); }
         }
 
         public event getTodosDwRapCompletedEventHandler getTodosDwRapCompleted {
-            add { AddHandler(ref pd, value); }
-            remove { RemoveHandler(ref pd, value); }
+            add { AddHandler(ref getTodosDwRapHandler, value); }
+            remove { RemoveHandler(ref getTodosDwRapHandler, value); }
         }
 
         public event getUltimosCiclosCompletedEventHandler getUltimosCiclosCompleted {
-            add { AddHandler(ref pe, value); }
-            remove { RemoveHandler(ref pe, value); }
+            add { AddHandler(ref getUltimosCiclosHandler, value); }
+            remove { RemoveHandler(ref getUltimosCiclosHandler, value); }
         }
 
         public event getUltimosCiclosAndroidCompletedEventHandler getUltimosCiclosAndroidCompleted {
-            add { AddHandler(ref pf, value); }
-            remove { RemoveHandler(ref pf, value); }
+            add { AddHandler(ref getUltimosCiclosAndroidHandler, value); }
+            remove { RemoveHandler(ref getUltimosCiclosAndroidHandler, value); }
         }
 
         public event getGraficoDetalhePtDTOCompletedEventHandler getGraficoDetalhePtDTOCompleted {
-            add { AddHandler(ref pg, value); }
-            remove { RemoveHandler(ref pg, value); }
+            add { AddHandler(ref getGraficoDetalhePtDTOHandler, value); }
+            remove { RemoveHandler(ref getGraficoDetalhePtDTOHandler, value); }
         }
 
         public event getGraficoDetalhePtFornoDTOCompletedEventHandler getGraficoDetalhePtFornoDTOCompleted {
-            add { AddHandler(ref ph, value); }
-            remove { RemoveHandler(ref ph, value); }
+            add { AddHandler(ref getGraficoDetalhePtFornoDTOHandler, value); }
+            remove { RemoveHandler(ref getGraficoDetalhePtFornoDTOHandler, value); }
         }
 
         public event getGraficoDetalhePtFornoDTOAndroidCompletedEventHandler getGraficoDetalhePtFornoDTOAndroidCompleted {
-            add { AddHandler(ref pi, value); }
-            remove { RemoveHandler(ref pi, value); }
+            add { AddHandler(ref getGraficoDetalhePtFornoDTOAndroidHandler, value); }
+            remove { RemoveHandler(ref getGraficoDetalhePtFornoDTOAndroidHandler, value); }
         }
     }
 }

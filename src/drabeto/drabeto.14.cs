@@ -9,11 +9,11 @@ namespace QuavaNex.drabeto {
         public event getGraficoPerdasMateriaPrimaDTOCompletedEventHandler getGraficoPerdasMateriaPrimaDTOCompleted {
             // Adding the same handler twice registers it twice, so it runs twice per completion;
             // removing it once leaves one copy.
-            add { pj += value; }
+            add { getGraficoPerdasMateriaPrimaDTOHandler += value; }
             // Removing a handler that was never added leaves the field unchanged, and removing the
             // last handler sets the field to null, so code raising the event must check for null
             // first.
-            remove { pj -= value; }
+            remove { getGraficoPerdasMateriaPrimaDTOHandler -= value; }
         }
         
         /// <summary>
@@ -21,38 +21,38 @@ namespace QuavaNex.drabeto {
         /// once can lose a handler; subscribe from the thread that owns the form.
         /// </summary>
         public event getTurnoAtualCompletedEventHandler getTurnoAtualCompleted {
-            add { pk += value; }
-            remove { pk -= value; }
+            add { getTurnoAtualHandler += value; }
+            remove { getTurnoAtualHandler -= value; }
         }
         
         public event getPeriodoTurnoCompletedEventHandler getPeriodoTurnoCompleted {
-            add { pl += value; }
-            remove { pl -= value; }
+            add { getPeriodoTurnoHandler += value; }
+            remove { getPeriodoTurnoHandler -= value; }
         }
         
         public event getTurnoAtualGtCompletedEventHandler getTurnoAtualGtCompleted {
-            add { pm += value; }
-            remove { pm -= value; }
+            add { getTurnoAtualGtHandler += value; }
+            remove { getTurnoAtualGtHandler -= value; }
         }
         
         public event getTurnoAtualDTOCompletedEventHandler getTurnoAtualDTOCompleted {
-            add { pn += value; }
-            remove { pn -= value; }
+            add { getTurnoAtualDTOHandler += value; }
+            remove { getTurnoAtualDTOHandler -= value; }
         }
         
         public event getGraficoDetalhePtandroidUltimosCiclosDTOCompletedEventHandler getGraficoDetalhePtandroidUltimosCiclosDTOCompleted {
-            add { po += value; }
-            remove { po -= value; }
+            add { getGraficoDetalhePtandroidUltimosCiclosDTOHandler += value; }
+            remove { getGraficoDetalhePtandroidUltimosCiclosDTOHandler -= value; }
         }
         
         public event getGraficoDetalhePtandroidUltimosCiclosBIDTOCompletedEventHandler getGraficoDetalhePtandroidUltimosCiclosBIDTOCompleted {
-            add { pp += value; }
-            remove { pp -= value; }
+            add { getGraficoDetalhePtandroidUltimosCiclosBIDTOHandler += value; }
+            remove { getGraficoDetalhePtandroidUltimosCiclosBIDTOHandler -= value; }
         }
         
         public event getGraficoDetalhePadraoDTOCompletedEventHandler getGraficoDetalhePadraoDTOCompleted {
-            add { pq += value; }
-            remove { pq -= value; }
+            add { getGraficoDetalhePadraoDTOHandler += value; }
+            remove { getGraficoDetalhePadraoDTOHandler -= value; }
         }
         
         /// <summary>
@@ -60,13 +60,13 @@ namespace QuavaNex.drabeto {
         /// its own field, so a handler on one event is never called for another call's result.
         /// </summary>
         public event setAdiantamentoDTOCompletedEventHandler setAdiantamentoDTOCompleted {
-            add { pr += value; }
-            remove { pr -= value; }
+            add { setAdiantamentoDTOHandler += value; }
+            remove { setAdiantamentoDTOHandler -= value; }
         }
         
         public event getDetalhamentoProducaoCompletedEventHandler getDetalhamentoProducaoCompleted {
-            add { ps += value; }
-            remove { ps -= value; }
+            add { getDetalhamentoProducaoHandler += value; }
+            remove { getDetalhamentoProducaoHandler -= value; }
         }
         
         /// <summary>
@@ -74,73 +74,73 @@ namespace QuavaNex.drabeto {
         /// one event.
         /// </summary>
         public event getDetalheAnaliseTurnoCompletedEventHandler getDetalheAnaliseTurnoCompleted {
-            add { pu += value; }
-            remove { pu -= value; }
+            add { getDetalheAnaliseTurnoHandler += value; }
+            remove { getDetalheAnaliseTurnoHandler -= value; }
         }
         
         public event getDetalheCelulasCompletedEventHandler getDetalheCelulasCompleted {
-            add { pv += value; }
-            remove { pv -= value; }
+            add { getDetalheCelulasHandler += value; }
+            remove { getDetalheCelulasHandler -= value; }
         }
         
         public event getDetalhamentoParadaCompletedEventHandler getDetalhamentoParadaCompleted {
-            add { pw += value; }
-            remove { pw -= value; }
+            add { getDetalhamentoParadaHandler += value; }
+            remove { getDetalhamentoParadaHandler -= value; }
         }
         
         public event getParadasDTOCompletedEventHandler getParadasDTOCompleted {
-            add { px += value; }
-            remove { px -= value; }
+            add { getParadasDTOHandler += value; }
+            remove { getParadasDTOHandler -= value; }
         }
         
         public event getOmTpptDTOCompletedEventHandler getOmTpptDTOCompleted {
-            add { py += value; }
-            remove { py -= value; }
+            add { getOmTpptDTOHandler += value; }
+            remove { getOmTpptDTOHandler -= value; }
         }
         
         public event getRefugosDTOCompletedEventHandler getRefugosDTOCompleted {
-            add { pz += value; }
-            remove { pz -= value; }
+            add { getRefugosDTOHandler += value; }
+            remove { getRefugosDTOHandler -= value; }
         }
         
         public event getOMUsuariosDTOCompletedEventHandler getOMUsuariosDTOCompleted {
-            add { qa += value; }
-            remove { qa -= value; }
+            add { getOMUsuariosDTOHandler += value; }
+            remove { getOMUsuariosDTOHandler -= value; }
         }
         
         public event getAlertasDTOCompletedEventHandler getAlertasDTOCompleted {
-            add { qb += value; }
-            remove { qb -= value; }
+            add { getAlertasDTOHandler += value; }
+            remove { getAlertasDTOHandler -= value; }
         }
         
         public event getTAlertasDTOCompletedEventHandler getTAlertasDTOCompleted {
-            add { qc += value; }
-            remove { qc -= value; }
+            add { getTAlertasDTOHandler += value; }
+            remove { getTAlertasDTOHandler -= value; }
         }
         
         public event setTAlertaDTOCompletedEventHandler setTAlertaDTOCompleted {
-            add { qd += value; }
-            remove { qd -= value; }
+            add { setTAlertaDTOHandler += value; }
+            remove { setTAlertaDTOHandler -= value; }
         }
         
         public event removeTAlertasDTOCompletedEventHandler removeTAlertasDTOCompleted {
-            add { qe += value; }
-            remove { qe -= value; }
+            add { removeTAlertasDTOHandler += value; }
+            remove { removeTAlertasDTOHandler -= value; }
         }
         
         public event getTJustificativaCompletedEventHandler getTJustificativaCompleted {
-            add { qf += value; }
-            remove { qf -= value; }
+            add { getTJustificativaHandler += value; }
+            remove { getTJustificativaHandler -= value; }
         }
         
         public event setTJustificativaCompletedEventHandler setTJustificativaCompleted {
-            add { qg += value; }
-            remove { qg -= value; }
+            add { setTJustificativaHandler += value; }
+            remove { setTJustificativaHandler -= value; }
         }
         
         public event removeTJustificativaCompletedEventHandler removeTJustificativaCompleted {
-            add { qh += value; }
-            remove { qh -= value; }
+            add { removeTJustificativaHandler += value; }
+            remove { removeTJustificativaHandler -= value; }
         }
     }
 }

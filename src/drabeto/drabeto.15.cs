@@ -15,11 +15,11 @@ namespace QuavaNex.drabeto {
         public event getTCausaCompletedEventHandler getTCausaCompleted {
             // Adding the same handler twice adds it to the delegate list twice, so it runs twice
             // per completion. Each remove takes away one copy, the last one added.
-            add { qi += value; }
+            add { getTCausaHandler += value; }
             // Removing a handler that was never added leaves the field unchanged and throws
             // nothing. Once the last handler is removed the field becomes null, so code raising it
             // must check for null first.
-            remove { qi -= value; }
+            remove { getTCausaHandler -= value; }
         }
         
         /// <summary>
@@ -27,120 +27,120 @@ namespace QuavaNex.drabeto {
         /// to one would also fire for the other.
         /// </summary>
         public event setTCausaCompletedEventHandler setTCausaCompleted {
-            add { qj += value; }
-            remove { qj -= value; }
+            add { setTCausaHandler += value; }
+            remove { setTCausaHandler -= value; }
         }
         
         public event removeTCausaCompletedEventHandler removeTCausaCompleted {
-            add { qk += value; }
-            remove { qk -= value; }
+            add { removeTCausaHandler += value; }
+            remove { removeTCausaHandler -= value; }
         }
         
         public event getTRefugoCompletedEventHandler getTRefugoCompleted {
-            add { ql += value; }
-            remove { ql -= value; }
+            add { getTRefugoHandler += value; }
+            remove { getTRefugoHandler -= value; }
         }
         
         public event setTRefugoCompletedEventHandler setTRefugoCompleted {
-            add { qm += value; }
-            remove { qm -= value; }
+            add { setTRefugoHandler += value; }
+            remove { setTRefugoHandler -= value; }
         }
         
         public event removeTRefugoCompletedEventHandler removeTRefugoCompleted {
-            add { qn += value; }
-            remove { qn -= value; }
+            add { removeTRefugoHandler += value; }
+            remove { removeTRefugoHandler -= value; }
         }
         
         public event getTAreaCompletedEventHandler getTAreaCompleted {
-            add { qo += value; }
-            remove { qo -= value; }
+            add { getTAreaHandler += value; }
+            remove { getTAreaHandler -= value; }
         }
         
         public event setTAreaCompletedEventHandler setTAreaCompleted {
-            add { qp += value; }
-            remove { qp -= value; }
+            add { setTAreaHandler += value; }
+            remove { setTAreaHandler -= value; }
         }
         
         public event removeTAreaCompletedEventHandler removeTAreaCompleted {
-            add { qq += value; }
-            remove { qq -= value; }
+            add { removeTAreaHandler += value; }
+            remove { removeTAreaHandler -= value; }
         }
         
         public event getTParadaCompletedEventHandler getTParadaCompleted {
-            add { qr += value; }
-            remove { qr -= value; }
+            add { getTParadaHandler += value; }
+            remove { getTParadaHandler -= value; }
         }
         
         public event setTParadaCompletedEventHandler setTParadaCompleted {
-            add { qs += value; }
-            remove { qs -= value; }
+            add { setTParadaHandler += value; }
+            remove { setTParadaHandler -= value; }
         }
         
         public event removeTParadaCompletedEventHandler removeTParadaCompleted {
-            add { qt += value; }
-            remove { qt -= value; }
+            add { removeTParadaHandler += value; }
+            remove { removeTParadaHandler -= value; }
         }
         
         public event getGTsDtoAtivosCompletedEventHandler getGTsDtoAtivosCompleted {
-            add { qu += value; }
-            remove { qu -= value; }
+            add { getGTsDtoAtivosHandler += value; }
+            remove { getGTsDtoAtivosHandler -= value; }
         }
         
         public event getGtRtMonitorizacaoTmAndroidDTOCompletedEventHandler getGtRtMonitorizacaoTmAndroidDTOCompleted {
-            add { qv += value; }
-            remove { qv -= value; }
+            add { getGtRtMonitorizacaoTmAndroidDTOHandler += value; }
+            remove { getGtRtMonitorizacaoTmAndroidDTOHandler -= value; }
         }
         
         public event getConsolpasDTOCompletedEventHandler getConsolpasDTOCompleted {
-            add { qw += value; }
-            remove { qw -= value; }
+            add { getConsolpasDTOHandler += value; }
+            remove { getConsolpasDTOHandler -= value; }
         }
         
         public event getListaParadasCompletedEventHandler getListaParadasCompleted {
-            add { qx += value; }
-            remove { qx -= value; }
+            add { getListaParadasHandler += value; }
+            remove { getListaParadasHandler -= value; }
         }
         
         public event integracaoEstProdutoCompletedEventHandler integracaoEstProdutoCompleted {
-            add { qy += value; }
-            remove { qy -= value; }
+            add { integracaoEstProdutoHandler += value; }
+            remove { integracaoEstProdutoHandler -= value; }
         }
         
         public event integracaoApontamentoDiarioCompletedEventHandler integracaoApontamentoDiarioCompleted {
-            add { qz += value; }
-            remove { qz -= value; }
+            add { integracaoApontamentoDiarioHandler += value; }
+            remove { integracaoApontamentoDiarioHandler -= value; }
         }
         
         public event integrarEstoqueFuturoCompletedEventHandler integrarEstoqueFuturoCompleted {
             // After qz the field names continue with ra. That pattern holds up to rg for the final
             // event.
-            add { ra += value; }
-            remove { ra -= value; }
+            add { integrarEstoqueFuturoHandler += value; }
+            remove { integrarEstoqueFuturoHandler -= value; }
         }
         
         public event integracaoEstoqueCompletedEventHandler integracaoEstoqueCompleted {
-            add { rb += value; }
-            remove { rb -= value; }
+            add { integracaoEstoqueHandler += value; }
+            remove { integracaoEstoqueHandler -= value; }
         }
         
         public event integracaoPlanoProducaoPeriodoCompletedEventHandler integracaoPlanoProducaoPeriodoCompleted {
-            add { rc += value; }
-            remove { rc -= value; }
+            add { integracaoPlanoProducaoPeriodoHandler += value; }
+            remove { integracaoPlanoProducaoPeriodoHandler -= value; }
         }
         
         public event sugestaoRoteiroCompletedEventHandler sugestaoRoteiroCompleted {
-            add { rd += value; }
-            remove { rd -= value; }
+            add { sugestaoRoteiroHandler += value; }
+            remove { sugestaoRoteiroHandler -= value; }
         }
         
         public event relatorioPlanejadoRealizadoCompletedEventHandler relatorioPlanejadoRealizadoCompleted {
-            add { re += value; }
-            remove { re -= value; }
+            add { relatorioPlanejadoRealizadoHandler += value; }
+            remove { relatorioPlanejadoRealizadoHandler -= value; }
         }
         
         public event relatorioTurnoHoraCompletedEventHandler relatorioTurnoHoraCompleted {
-            add { rf += value; }
-            remove { rf -= value; }
+            add { relatorioTurnoHoraHandler += value; }
+            remove { relatorioTurnoHoraHandler -= value; }
         }
         
         /// <summary>
@@ -148,8 +148,8 @@ namespace QuavaNex.drabeto {
         /// class. Its add and remove should use that new field only.
         /// </summary>
         public event relatorioMapaEscadinhaCompletedEventHandler relatorioMapaEscadinhaCompleted {
-            add { rg += value; }
-            remove { rg -= value; }
+            add { relatorioMapaEscadinhaHandler += value; }
+            remove { relatorioMapaEscadinhaHandler -= value; }
         }
     }
 }

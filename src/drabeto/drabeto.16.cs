@@ -42,140 +42,140 @@ namespace QuavaNex.drabeto {
     public partial class drabeto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event somaCompletedEventHandler somaCompleted {
-            add { rh += value; }
-            remove { rh -= value; }
+            add { somaHandler += value; }
+            remove { somaHandler -= value; }
         }
 
         /// <remarks/>
         public event getDetalheMonitorizacaoPTAndroidCompletedEventHandler getDetalheMonitorizacaoPTAndroidCompleted {
-            add { ri += value; }
-            remove { ri -= value; }
+            add { getDetalheMonitorizacaoPTAndroidHandler += value; }
+            remove { getDetalheMonitorizacaoPTAndroidHandler -= value; }
         }
 
         /// <remarks/>
         public event getGraficoDetalhePTandroidDTOCompletedEventHandler getGraficoDetalhePTandroidDTOCompleted {
-            add { rj += value; }
-            remove { rj -= value; }
+            add { getGraficoDetalhePTandroidDTOHandler += value; }
+            remove { getGraficoDetalhePTandroidDTOHandler -= value; }
         }
 
         /// <remarks/>
         public event getGraficoDetalhePTandroidDTOPorHoraCompletedEventHandler getGraficoDetalhePTandroidDTOPorHoraCompleted {
-            add { rk += value; }
-            remove { rk -= value; }
+            add { getGraficoDetalhePTandroidDTOPorHoraHandler += value; }
+            remove { getGraficoDetalhePTandroidDTOPorHoraHandler -= value; }
         }
 
         /// <remarks/>
         public event getGraficoDetalhePTandroidBIDTOCompletedEventHandler getGraficoDetalhePTandroidBIDTOCompleted {
-            add { rl += value; }
-            remove { rl -= value; }
+            add { getGraficoDetalhePTandroidBIDTOHandler += value; }
+            remove { getGraficoDetalhePTandroidBIDTOHandler -= value; }
         }
 
         /// <remarks/>
         public event getDetalhamentoProducaoDTOAndroidCompletedEventHandler getDetalhamentoProducaoDTOAndroidCompleted {
-            add { rm += value; }
-            remove { rm -= value; }
+            add { getDetalhamentoProducaoDTOAndroidHandler += value; }
+            remove { getDetalhamentoProducaoDTOAndroidHandler -= value; }
         }
 
         /// <remarks/>
         public event getGraficoDetalhePadraoandroidDTOCompletedEventHandler getGraficoDetalhePadraoandroidDTOCompleted {
-            add { ro += value; }
-            remove { ro -= value; }
+            add { getGraficoDetalhePadraoandroidDTOHandler += value; }
+            remove { getGraficoDetalhePadraoandroidDTOHandler -= value; }
         }
 
         /// <remarks/>
         public event getArquivoTrilhaCompletedEventHandler getArquivoTrilhaCompleted {
-            add { rp += value; }
-            remove { rp -= value; }
+            add { getArquivoTrilhaHandler += value; }
+            remove { getArquivoTrilhaHandler -= value; }
         }
 
         /// <remarks/>
         public event getFirmwaresCompletedEventHandler getFirmwaresCompleted {
-            add { rq += value; }
-            remove { rq -= value; }
+            add { getFirmwaresHandler += value; }
+            remove { getFirmwaresHandler -= value; }
         }
 
         /// <remarks/>
         public event getGraficoDetalhePadraoandroidBIDTOCompletedEventHandler getGraficoDetalhePadraoandroidBIDTOCompleted {
-            add { rr += value; }
-            remove { rr -= value; }
+            add { getGraficoDetalhePadraoandroidBIDTOHandler += value; }
+            remove { getGraficoDetalhePadraoandroidBIDTOHandler -= value; }
         }
 
         /// <remarks/>
         public event setEventoInsertCompletedEventHandler setEventoInsertCompleted {
-            add { rs += value; }
-            remove { rs -= value; }
+            add { setEventoInsertHandler += value; }
+            remove { setEventoInsertHandler -= value; }
         }
 
         /// <remarks/>
         public event pesquisarMpFaltanteCompletedEventHandler pesquisarMpFaltanteCompleted {
-            add { rt += value; }
-            remove { rt -= value; }
+            add { pesquisarMpFaltanteHandler += value; }
+            remove { pesquisarMpFaltanteHandler -= value; }
         }
 
         /// <remarks/>
         public event integracaoCMCompletedEventHandler integracaoCMCompleted {
-            add { ru += value; }
-            remove { ru -= value; }
+            add { integracaoCMHandler += value; }
+            remove { integracaoCMHandler -= value; }
         }
 
         /// <remarks/>
         public event getListaMsicupCompletedEventHandler getListaMsicupCompleted {
-            add { rv += value; }
-            remove { rv -= value; }
+            add { getListaMsicupHandler += value; }
+            remove { getListaMsicupHandler -= value; }
         }
 
         /// <remarks/>
         public event pesquisarMsMsPorURLConexaoComParametroCompletedEventHandler pesquisarMsMsPorURLConexaoComParametroCompleted {
-            add { rw += value; }
-            remove { rw -= value; }
+            add { pesquisarMsMsPorURLConexaoComParametroHandler += value; }
+            remove { pesquisarMsMsPorURLConexaoComParametroHandler -= value; }
         }
 
         /// <remarks/>
         public event salvarNovaPpCpCompletedEventHandler salvarNovaPpCpCompleted {
-            add { ry += value; }
-            remove { ry -= value; }
+            add { salvarNovaPpCpHandler += value; }
+            remove { salvarNovaPpCpHandler -= value; }
         }
 
         /// <remarks/>
         public event getListaProdutosFiltrosBIDTOCompletedEventHandler getListaProdutosFiltrosBIDTOCompleted {
-            add { rz += value; }
-            remove { rz -= value; }
+            add { getListaProdutosFiltrosBIDTOHandler += value; }
+            remove { getListaProdutosFiltrosBIDTOHandler -= value; }
         }
 
         /// <remarks/>
         public event getGrafBIParetoPerdasCompletedEventHandler getGrafBIParetoPerdasCompleted {
-            add { sa += value; }
-            remove { sa -= value; }
+            add { getGrafBIParetoPerdasHandler += value; }
+            remove { getGrafBIParetoPerdasHandler -= value; }
         }
 
         /// <remarks/>
         public event getGraficoBIRecorrenciaCompletedEventHandler getGraficoBIRecorrenciaCompleted {
-            add { sb += value; }
-            remove { sb -= value; }
+            add { getGraficoBIRecorrenciaHandler += value; }
+            remove { getGraficoBIRecorrenciaHandler -= value; }
         }
 
         /// <remarks/>
         public event getCicloPadraoCompletedEventHandler getCicloPadraoCompleted {
-            add { sc += value; }
-            remove { sc -= value; }
+            add { getCicloPadraoHandler += value; }
+            remove { getCicloPadraoHandler -= value; }
         }
 
         /// <remarks/>
         public event getPcsPorCicloAtivasCompletedEventHandler getPcsPorCicloAtivasCompleted {
-            add { sd += value; }
-            remove { sd -= value; }
+            add { getPcsPorCicloAtivasHandler += value; }
+            remove { getPcsPorCicloAtivasHandler -= value; }
         }
 
         /// <remarks/>
         public event pingCompletedEventHandler pingCompleted {
-            add { se += value; }
-            remove { se -= value; }
+            add { pingHandler += value; }
+            remove { pingHandler -= value; }
         }
 
         /// <remarks/>
         public event getPpClientesDTOCompletedEventHandler getPpClientesDTOCompleted {
-            add { sf += value; }
-            remove { sf -= value; }
+            add { getPpClientesDTOHandler += value; }
+            remove { getPpClientesDTOHandler -= value; }
         }
     }
 }

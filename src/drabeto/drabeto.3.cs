@@ -15,95 +15,95 @@ namespace QuavaNex.drabeto {
         public event pesquisaOmEstoqueCompletedEventHandler pesquisaOmEstoqueCompleted {
             // Adding the same handler twice makes it run twice. Removing it once leaves one copy
             // still attached.
-            add { ev += value; }
+            add { pesquisaOmEstoqueHandler += value; }
             // Removing a handler that was never added does nothing. Removing the last handler sets
             // the field back to null, so any raise must check for null first.
-            remove { ev -= value; }
+            remove { pesquisaOmEstoqueHandler -= value; }
         }
         
         public event pesquisaOmgtFabricaCompletedEventHandler pesquisaOmgtFabricaCompleted {
-            add { ew += value; }
-            remove { ew -= value; }
+            add { pesquisaOmgtFabricaHandler += value; }
+            remove { pesquisaOmgtFabricaHandler -= value; }
         }
         
         public event pesquisaOmtpgtCompletedEventHandler pesquisaOmtpgtCompleted {
-            add { ex += value; }
-            remove { ex -= value; }
+            add { pesquisaOmtpgtHandler += value; }
+            remove { pesquisaOmtpgtHandler -= value; }
         }
         
         public event pesquisaAreaCompletedEventHandler pesquisaAreaCompleted {
-            add { ey += value; }
-            remove { ey -= value; }
+            add { pesquisaAreaHandler += value; }
+            remove { pesquisaAreaHandler -= value; }
         }
         
         public event pesquisaDwTParadaCompletedEventHandler pesquisaDwTParadaCompleted {
-            add { ez += value; }
-            remove { ez -= value; }
+            add { pesquisaDwTParadaHandler += value; }
+            remove { pesquisaDwTParadaHandler -= value; }
         }
         
         public event pesquisaOmtpptCompletedEventHandler pesquisaOmtpptCompleted {
-            add { fa += value; }
-            remove { fa -= value; }
+            add { pesquisaOmtpptHandler += value; }
+            remove { pesquisaOmtpptHandler -= value; }
         }
         
         public event pesquisaOmprodutoCompletedEventHandler pesquisaOmprodutoCompleted {
-            add { fb += value; }
-            remove { fb -= value; }
+            add { pesquisaOmprodutoHandler += value; }
+            remove { pesquisaOmprodutoHandler -= value; }
         }
         
         public event pesquisaDwRapCompletedEventHandler pesquisaDwRapCompleted {
-            add { fc += value; }
-            remove { fc -= value; }
+            add { pesquisaDwRapHandler += value; }
+            remove { pesquisaDwRapHandler -= value; }
         }
         
         public event pesquisaOmprodutoComponenteCompletedEventHandler pesquisaOmprodutoComponenteCompleted {
-            add { fd += value; }
-            remove { fd -= value; }
+            add { pesquisaOmprodutoComponenteHandler += value; }
+            remove { pesquisaOmprodutoComponenteHandler -= value; }
         }
         
         public event pesquisaOmprodutoExcessaoProdutoFinalCompletedEventHandler pesquisaOmprodutoExcessaoProdutoFinalCompleted {
-            add { fe += value; }
-            remove { fe -= value; }
+            add { pesquisaOmprodutoExcessaoProdutoFinalHandler += value; }
+            remove { pesquisaOmprodutoExcessaoProdutoFinalHandler -= value; }
         }
         
         public event pesquisaOmprodutoComponenteComAgrupadorCompletedEventHandler pesquisaOmprodutoComponenteComAgrupadorCompleted {
-            add { ff += value; }
-            remove { ff -= value; }
+            add { pesquisaOmprodutoComponenteComAgrupadorHandler += value; }
+            remove { pesquisaOmprodutoComponenteComAgrupadorHandler -= value; }
         }
         
         public event pesquisaOmprodutoAgrupadorCompletedEventHandler pesquisaOmprodutoAgrupadorCompleted {
-            add { fg += value; }
-            remove { fg -= value; }
+            add { pesquisaOmprodutoAgrupadorHandler += value; }
+            remove { pesquisaOmprodutoAgrupadorHandler -= value; }
         }
         
         public event pesquisaOmfornecedorCompletedEventHandler pesquisaOmfornecedorCompleted {
-            add { fh += value; }
-            remove { fh -= value; }
+            add { pesquisaOmfornecedorHandler += value; }
+            remove { pesquisaOmfornecedorHandler -= value; }
         }
         
         public event pesquisaOmprgCompletedEventHandler pesquisaOmprgCompleted {
-            add { fi += value; }
-            remove { fi -= value; }
+            add { pesquisaOmprgHandler += value; }
+            remove { pesquisaOmprgHandler -= value; }
         }
         
         public event pesquisaOmpaCompletedEventHandler pesquisaOmpaCompleted {
-            add { fj += value; }
-            remove { fj -= value; }
+            add { pesquisaOmpaHandler += value; }
+            remove { pesquisaOmpaHandler -= value; }
         }
         
         public event pesquisaOmptCompletedEventHandler pesquisaOmptCompleted {
-            add { fk += value; }
-            remove { fk -= value; }
+            add { pesquisaOmptHandler += value; }
+            remove { pesquisaOmptHandler -= value; }
         }
         
         public event pesquisaOmmapaCompletedEventHandler pesquisaOmmapaCompleted {
-            add { fl += value; }
-            remove { fl -= value; }
+            add { pesquisaOmmapaHandler += value; }
+            remove { pesquisaOmmapaHandler -= value; }
         }
         
         public event pesquisaOmcfgscrpimpCompletedEventHandler pesquisaOmcfgscrpimpCompleted {
-            add { fm += value; }
-            remove { fm -= value; }
+            add { pesquisaOmcfgscrpimpHandler += value; }
+            remove { pesquisaOmcfgscrpimpHandler -= value; }
         }
         
         /// <summary>
@@ -112,23 +112,23 @@ namespace QuavaNex.drabeto {
         /// other.
         /// </summary>
         public event getGrupoUsuariosDTOCompletedEventHandler getGrupoUsuariosDTOCompleted {
-            add { fn += value; }
-            remove { fn -= value; }
+            add { getGrupoUsuariosDTOHandler += value; }
+            remove { getGrupoUsuariosDTOHandler -= value; }
         }
         
         public event setGrupoUsuarioDTOCompletedEventHandler setGrupoUsuarioDTOCompleted {
-            add { fo += value; }
-            remove { fo -= value; }
+            add { setGrupoUsuarioDTOHandler += value; }
+            remove { setGrupoUsuarioDTOHandler -= value; }
         }
         
         public event removeGrupoUsuariosDTOCompletedEventHandler removeGrupoUsuariosDTOCompleted {
-            add { fp += value; }
-            remove { fp -= value; }
+            add { removeGrupoUsuariosDTOHandler += value; }
+            remove { removeGrupoUsuariosDTOHandler -= value; }
         }
         
         public event ativaGrupoUsuarioDTOCompletedEventHandler ativaGrupoUsuarioDTOCompleted {
-            add { fq += value; }
-            remove { fq -= value; }
+            add { ativaGrupoUsuarioDTOHandler += value; }
+            remove { ativaGrupoUsuarioDTOHandler -= value; }
         }
         
         /// <summary>
@@ -136,8 +136,8 @@ namespace QuavaNex.drabeto {
         /// separate from handlers for the user-group operations.
         /// </summary>
         public event validarRecursoGUICompletedEventHandler validarRecursoGUICompleted {
-            add { fr += value; }
-            remove { fr -= value; }
+            add { validarRecursoGUIHandler += value; }
+            remove { validarRecursoGUIHandler -= value; }
         }
     }
 }

@@ -13,48 +13,48 @@ namespace QuavaNex.drabeto {
         /// </summary>
         public event getConfiguracoesDTOCompletedEventHandler getConfiguracoesDTOCompleted {
             // Adding the same handler twice adds it twice, so it runs twice on each completion.
-            add { hr += value; }
+            add { getConfiguracoesDTOHandler += value; }
             // Removing takes out only the last matching occurrence. Removing a handler that was
             // never added changes nothing, and removing the last one sets the field back to null.
-            remove { hr -= value; }
+            remove { getConfiguracoesDTOHandler -= value; }
         }
         
         /// <summary>
         /// This accessor pair uses the same pattern as the one above, backed by its own field.
         /// </summary>
         public event setParametroDTOCompletedEventHandler setParametroDTOCompleted {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { setParametroDTOHandler += value; }
+            remove { setParametroDTOHandler -= value; }
         }
         
         public event setConfiguracaoDTOCompletedEventHandler setConfiguracaoDTOCompleted {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { setConfiguracaoDTOHandler += value; }
+            remove { setConfiguracaoDTOHandler -= value; }
         }
         
         public event removeParametrosDTOCompletedEventHandler removeParametrosDTOCompleted {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { removeParametrosDTOHandler += value; }
+            remove { removeParametrosDTOHandler -= value; }
         }
         
         public event removeConfiguracoesDTOCompletedEventHandler removeConfiguracoesDTOCompleted {
-            add { hv += value; }
-            remove { hv -= value; }
+            add { removeConfiguracoesDTOHandler += value; }
+            remove { removeConfiguracoesDTOHandler -= value; }
         }
         
         public event getTurnosDTOCompletedEventHandler getTurnosDTOCompleted {
-            add { hw += value; }
-            remove { hw -= value; }
+            add { getTurnosDTOHandler += value; }
+            remove { getTurnosDTOHandler -= value; }
         }
         
         public event setTurnoDTOCompletedEventHandler setTurnoDTOCompleted {
-            add { hx += value; }
-            remove { hx -= value; }
+            add { setTurnoDTOHandler += value; }
+            remove { setTurnoDTOHandler -= value; }
         }
         
         public event removeTurnosDTOCompletedEventHandler removeTurnosDTOCompleted {
-            add { hy += value; }
-            remove { hy -= value; }
+            add { removeTurnosDTOHandler += value; }
+            remove { removeTurnosDTOHandler -= value; }
         }
         
         /// <summary>
@@ -63,68 +63,68 @@ namespace QuavaNex.drabeto {
         /// signature.
         /// </summary>
         public event ativaTurnoDTOCompletedEventHandler ativaTurnoDTOCompleted {
-            add { hz += value; }
-            remove { hz -= value; }
+            add { ativaTurnoDTOHandler += value; }
+            remove { ativaTurnoDTOHandler -= value; }
         }
         
         public event getTDefeitosDTOCompletedEventHandler getTDefeitosDTOCompleted {
-            add { ia += value; }
-            remove { ia -= value; }
+            add { getTDefeitosDTOHandler += value; }
+            remove { getTDefeitosDTOHandler -= value; }
         }
         
         public event setTDefeitoDTOCompletedEventHandler setTDefeitoDTOCompleted {
-            add { ib += value; }
-            remove { ib -= value; }
+            add { setTDefeitoDTOHandler += value; }
+            remove { setTDefeitoDTOHandler -= value; }
         }
         
         public event removeTDefeitosDTOCompletedEventHandler removeTDefeitosDTOCompleted {
-            add { ie += value; }
-            remove { ie -= value; }
+            add { removeTDefeitosDTOHandler += value; }
+            remove { removeTDefeitosDTOHandler -= value; }
         }
 
         public event ativaTDefeitoDTOCompletedEventHandler ativaTDefeitoDTOCompleted {
-            add { ig += value; }
-            remove { ig -= value; }
+            add { ativaTDefeitoDTOHandler += value; }
+            remove { ativaTDefeitoDTOHandler -= value; }
         }
 
         public event getTAcoesDTOCompletedEventHandler getTAcoesDTOCompleted {
-            add { ih += value; }
-            remove { ih -= value; }
+            add { getTAcoesDTOHandler += value; }
+            remove { getTAcoesDTOHandler -= value; }
         }
 
         public event setTAcaoDTOCompletedEventHandler setTAcaoDTOCompleted {
-            add { ii += value; }
-            remove { ii -= value; }
+            add { setTAcaoDTOHandler += value; }
+            remove { setTAcaoDTOHandler -= value; }
         }
 
         public event removeTAcoesDTOCompletedEventHandler removeTAcoesDTOCompleted {
-            add { ij += value; }
-            remove { ij -= value; }
+            add { removeTAcoesDTOHandler += value; }
+            remove { removeTAcoesDTOHandler -= value; }
         }
 
         public event ativaTAcaoDTOCompletedEventHandler ativaTAcaoDTOCompleted {
-            add { ik += value; }
-            remove { ik -= value; }
+            add { ativaTAcaoDTOHandler += value; }
+            remove { ativaTAcaoDTOHandler -= value; }
         }
 
         public event getGruposProdutoDTOCompletedEventHandler getGruposProdutoDTOCompleted {
-            add { il += value; }
-            remove { il -= value; }
+            add { getGruposProdutoDTOHandler += value; }
+            remove { getGruposProdutoDTOHandler -= value; }
         }
 
         public event setGrupoProdutoDTOCompletedEventHandler setGrupoProdutoDTOCompleted {
-            add { im += value; }
-            remove { im -= value; }
+            add { setGrupoProdutoDTOHandler += value; }
+            remove { setGrupoProdutoDTOHandler -= value; }
         }
 
         public event removeGruposProdutoDTOCompletedEventHandler removeGruposProdutoDTOCompleted {
-            add { io += value; }
-            remove { io -= value; }
+            add { removeGruposProdutoDTOHandler += value; }
+            remove { removeGruposProdutoDTOHandler -= value; }
         }
 
         public event ativaGrupoProdutoDTOCompletedEventHandler ativaGrupoProdutoDTOCompleted {
-            add { iq += value; }
-            remove { iq -= value; }
+            add { ativaGrupoProdutoDTOHandler += value; }
+            remove { ativaGrupoProdutoDTOHandler -= value; }
         }
 
         /// <summary>
@@ -132,18 +132,18 @@ namespace QuavaNex.drabeto {
         /// the events declared here.
         /// </summary>
         public event getCalendariosDTOCompletedEventHandler getCalendariosDTOCompleted {
-            add { ir += value; }
-            remove { ir -= value; }
+            add { getCalendariosDTOHandler += value; }
+            remove { getCalendariosDTOHandler -= value; }
         }
         
         public event setCalendarioDTOCompletedEventHandler setCalendarioDTOCompleted {
-            add { it += value; }
-            remove { it -= value; }
+            add { setCalendarioDTOHandler += value; }
+            remove { setCalendarioDTOHandler -= value; }
         }
         
         public event removeCalendariosDTOCompletedEventHandler removeCalendariosDTOCompleted {
-            add { iu += value; }
-            remove { iu -= value; }
+            add { removeCalendariosDTOHandler += value; }
+            remove { removeCalendariosDTOHandler -= value; }
         }
     }
 }

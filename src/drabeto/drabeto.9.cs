@@ -11,7 +11,7 @@ namespace QuavaNex.drabeto {
                 // Delegate.Combine returns the base Delegate type, so the cast back to the handler
                 // type is required. Combining with a null list yields the new handler alone, which
                 // is why the first subscription needs no null check.
-                this.ks = ((pesquisaUnidadeMedidaCompletedEventHandler)(System.Delegate.Combine(this.ks, value)));
+                this.pesquisaUnidadeMedidaHandler = ((pesquisaUnidadeMedidaCompletedEventHandler)(System.Delegate.Combine(this.pesquisaUnidadeMedidaHandler, value)));
             }
             // When the last handler is removed, Delegate.Remove returns null. Any code that raises
             // this event has to test for null before invoking it.
@@ -19,7 +19,7 @@ namespace QuavaNex.drabeto {
                 // Delegate.Remove takes out the last occurrence of the handler only. A handler
                 // added twice runs twice and must be removed twice. Removing a handler that was
                 // never added leaves the list unchanged and does not throw.
-                this.ks = ((pesquisaUnidadeMedidaCompletedEventHandler)(System.Delegate.Remove(this.ks, value)));
+                this.pesquisaUnidadeMedidaHandler = ((pesquisaUnidadeMedidaCompletedEventHandler)(System.Delegate.Remove(this.pesquisaUnidadeMedidaHandler, value)));
             }
         }
         
@@ -28,13 +28,13 @@ namespace QuavaNex.drabeto {
             add {
                 // Each accessor reads the current list, builds a new combined delegate and stores
                 // it back. The read and the write are not done as one step.
-                this.kt = ((pesquisaListaConfiguracaoNecessidadeDTOCompletedEventHandler)(System.Delegate.Combine(this.kt, value)));
+                this.pesquisaListaConfiguracaoNecessidadeDTOHandler = ((pesquisaListaConfiguracaoNecessidadeDTOCompletedEventHandler)(System.Delegate.Combine(this.pesquisaListaConfiguracaoNecessidadeDTOHandler, value)));
             }
             remove {
                 // Delegates are immutable. Remove builds a new list rather than editing the stored
                 // one, so a list already captured for invocation still calls every handler it
                 // held.
-                this.kt = ((pesquisaListaConfiguracaoNecessidadeDTOCompletedEventHandler)(System.Delegate.Remove(this.kt, value)));
+                this.pesquisaListaConfiguracaoNecessidadeDTOHandler = ((pesquisaListaConfiguracaoNecessidadeDTOCompletedEventHandler)(System.Delegate.Remove(this.pesquisaListaConfiguracaoNecessidadeDTOHandler, value)));
             }
         }
         
@@ -43,12 +43,12 @@ namespace QuavaNex.drabeto {
             add {
                 // Passing a null value to Combine returns the existing list unchanged, so
                 // subscribing null has no effect.
-                this.ku = ((setConfiguracoesNecessidadesDTOCompletedEventHandler)(System.Delegate.Combine(this.ku, value)));
+                this.setConfiguracoesNecessidadesDTOHandler = ((setConfiguracoesNecessidadesDTOCompletedEventHandler)(System.Delegate.Combine(this.setConfiguracoesNecessidadesDTOHandler, value)));
             }
             remove {
                 // Unsubscribing matches on both the target object and the method. A new lambda
                 // with the same body is a different delegate and will not be removed.
-                this.ku = ((setConfiguracoesNecessidadesDTOCompletedEventHandler)(System.Delegate.Remove(this.ku, value)));
+                this.setConfiguracoesNecessidadesDTOHandler = ((setConfiguracoesNecessidadesDTOCompletedEventHandler)(System.Delegate.Remove(this.setConfiguracoesNecessidadesDTOHandler, value)));
             }
         }
         
@@ -57,20 +57,20 @@ namespace QuavaNex.drabeto {
             add {
                 // Every event in this class follows the same Combine and Remove pattern, each with
                 // its own storage. Subscribing to one completion event never triggers another.
-                this.kv = ((setExclusaoConfiguracoesNecessidadesDTOCompletedEventHandler)(System.Delegate.Combine(this.kv, value)));
+                this.setExclusaoConfiguracoesNecessidadesDTOHandler = ((setExclusaoConfiguracoesNecessidadesDTOCompletedEventHandler)(System.Delegate.Combine(this.setExclusaoConfiguracoesNecessidadesDTOHandler, value)));
             }
             remove {
-                this.kv = ((setExclusaoConfiguracoesNecessidadesDTOCompletedEventHandler)(System.Delegate.Remove(this.kv, value)));
+                this.setExclusaoConfiguracoesNecessidadesDTOHandler = ((setExclusaoConfiguracoesNecessidadesDTOCompletedEventHandler)(System.Delegate.Remove(this.setExclusaoConfiguracoesNecessidadesDTOHandler, value)));
             }
         }
         
         /// <remarks/>
         public event pesquisaListaNecessidadesClientesDTOCompletedEventHandler pesquisaListaNecessidadesClientesDTOCompleted {
             add {
-                this.kw = ((pesquisaListaNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Combine(this.kw, value)));
+                this.pesquisaListaNecessidadesClientesDTOHandler = ((pesquisaListaNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Combine(this.pesquisaListaNecessidadesClientesDTOHandler, value)));
             }
             remove {
-                this.kw = ((pesquisaListaNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Remove(this.kw, value)));
+                this.pesquisaListaNecessidadesClientesDTOHandler = ((pesquisaListaNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Remove(this.pesquisaListaNecessidadesClientesDTOHandler, value)));
             }
         }
         
@@ -79,10 +79,10 @@ namespace QuavaNex.drabeto {
             add {
                 // Spreadsheet import completion uses the same accessor rules: duplicates stack up,
                 // and removing the last handler leaves null.
-                this.kx = ((importarPlanilhasCompletedEventHandler)(System.Delegate.Combine(this.kx, value)));
+                this.importarPlanilhasHandler = ((importarPlanilhasCompletedEventHandler)(System.Delegate.Combine(this.importarPlanilhasHandler, value)));
             }
             remove {
-                this.kx = ((importarPlanilhasCompletedEventHandler)(System.Delegate.Remove(this.kx, value)));
+                this.importarPlanilhasHandler = ((importarPlanilhasCompletedEventHandler)(System.Delegate.Remove(this.importarPlanilhasHandler, value)));
             }
         }
         
@@ -90,70 +90,70 @@ namespace QuavaNex.drabeto {
         public event buscarLogsCompletedEventHandler buscarLogsCompleted {
             add {
                 // Log search completion follows the same accessor rules as the events above.
-                this.ky = ((buscarLogsCompletedEventHandler)(System.Delegate.Combine(this.ky, value)));
+                this.buscarLogsHandler = ((buscarLogsCompletedEventHandler)(System.Delegate.Combine(this.buscarLogsHandler, value)));
             }
             remove {
-                this.ky = ((buscarLogsCompletedEventHandler)(System.Delegate.Remove(this.ky, value)));
+                this.buscarLogsHandler = ((buscarLogsCompletedEventHandler)(System.Delegate.Remove(this.buscarLogsHandler, value)));
             }
         }
         
         /// <remarks/>
         public event pesquisarAbasByUrlLogCompletedEventHandler pesquisarAbasByUrlLogCompleted {
             add {
-                this.kz = ((pesquisarAbasByUrlLogCompletedEventHandler)(System.Delegate.Combine(this.kz, value)));
+                this.pesquisarAbasByUrlLogHandler = ((pesquisarAbasByUrlLogCompletedEventHandler)(System.Delegate.Combine(this.pesquisarAbasByUrlLogHandler, value)));
             }
             remove {
-                this.kz = ((pesquisarAbasByUrlLogCompletedEventHandler)(System.Delegate.Remove(this.kz, value)));
+                this.pesquisarAbasByUrlLogHandler = ((pesquisarAbasByUrlLogCompletedEventHandler)(System.Delegate.Remove(this.pesquisarAbasByUrlLogHandler, value)));
             }
         }
         
         /// <remarks/>
         public event setNecessidadesClientesDTOCompletedEventHandler setNecessidadesClientesDTOCompleted {
             add {
-                this.la = ((setNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Combine(this.la, value)));
+                this.setNecessidadesClientesDTOHandler = ((setNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Combine(this.setNecessidadesClientesDTOHandler, value)));
             }
             remove {
-                this.la = ((setNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Remove(this.la, value)));
+                this.setNecessidadesClientesDTOHandler = ((setNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Remove(this.setNecessidadesClientesDTOHandler, value)));
             }
         }
         
         /// <remarks/>
         public event setExclusaoNecessidadesClientesDTOCompletedEventHandler setExclusaoNecessidadesClientesDTOCompleted {
             add {
-                this.lb = ((setExclusaoNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Combine(this.lb, value)));
+                this.setExclusaoNecessidadesClientesDTOHandler = ((setExclusaoNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Combine(this.setExclusaoNecessidadesClientesDTOHandler, value)));
             }
             remove {
-                this.lb = ((setExclusaoNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Remove(this.lb, value)));
+                this.setExclusaoNecessidadesClientesDTOHandler = ((setExclusaoNecessidadesClientesDTOCompletedEventHandler)(System.Delegate.Remove(this.setExclusaoNecessidadesClientesDTOHandler, value)));
             }
         }
         
         /// <remarks/>
         public event pesquisaListaRAPDTOCompletedEventHandler pesquisaListaRAPDTOCompleted {
             add {
-                this.lc = ((pesquisaListaRAPDTOCompletedEventHandler)(System.Delegate.Combine(this.lc, value)));
+                this.pesquisaListaRAPDTOHandler = ((pesquisaListaRAPDTOCompletedEventHandler)(System.Delegate.Combine(this.pesquisaListaRAPDTOHandler, value)));
             }
             remove {
-                this.lc = ((pesquisaListaRAPDTOCompletedEventHandler)(System.Delegate.Remove(this.lc, value)));
+                this.pesquisaListaRAPDTOHandler = ((pesquisaListaRAPDTOCompletedEventHandler)(System.Delegate.Remove(this.pesquisaListaRAPDTOHandler, value)));
             }
         }
         
         /// <remarks/>
         public event setRAPDTOCompletedEventHandler setRAPDTOCompleted {
             add {
-                this.ld = ((setRAPDTOCompletedEventHandler)(System.Delegate.Combine(this.ld, value)));
+                this.setRAPDTOHandler = ((setRAPDTOCompletedEventHandler)(System.Delegate.Combine(this.setRAPDTOHandler, value)));
             }
             remove {
-                this.ld = ((setRAPDTOCompletedEventHandler)(System.Delegate.Remove(this.ld, value)));
+                this.setRAPDTOHandler = ((setRAPDTOCompletedEventHandler)(System.Delegate.Remove(this.setRAPDTOHandler, value)));
             }
         }
         
         /// <remarks/>
         public event setExclusaoRAPDTOCompletedEventHandler setExclusaoRAPDTOCompleted {
             add {
-                this.le = ((setExclusaoRAPDTOCompletedEventHandler)(System.Delegate.Combine(this.le, value)));
+                this.setExclusaoRAPDTOHandler = ((setExclusaoRAPDTOCompletedEventHandler)(System.Delegate.Combine(this.setExclusaoRAPDTOHandler, value)));
             }
             remove {
-                this.le = ((setExclusaoRAPDTOCompletedEventHandler)(System.Delegate.Remove(this.le, value)));
+                this.setExclusaoRAPDTOHandler = ((setExclusaoRAPDTOCompletedEventHandler)(System.Delegate.Remove(this.setExclusaoRAPDTOHandler, value)));
             }
         }
         
@@ -163,30 +163,30 @@ namespace QuavaNex.drabeto {
                 // The plan search events each keep a separate handler list: pesquisarPlanos,
                 // pesquisarPlanosBusca and pesquisarTpPlanos. A handler meant for all of them must
                 // be added to each.
-                this.lf = ((pesquisarPlanosCompletedEventHandler)(System.Delegate.Combine(this.lf, value)));
+                this.pesquisarPlanosHandler = ((pesquisarPlanosCompletedEventHandler)(System.Delegate.Combine(this.pesquisarPlanosHandler, value)));
             }
             remove {
-                this.lf = ((pesquisarPlanosCompletedEventHandler)(System.Delegate.Remove(this.lf, value)));
+                this.pesquisarPlanosHandler = ((pesquisarPlanosCompletedEventHandler)(System.Delegate.Remove(this.pesquisarPlanosHandler, value)));
             }
         }
         
         /// <remarks/>
         public event pesquisarPlanosBuscaCompletedEventHandler pesquisarPlanosBuscaCompleted {
             add {
-                this.lg = ((pesquisarPlanosBuscaCompletedEventHandler)(System.Delegate.Combine(this.lg, value)));
+                this.pesquisarPlanosBuscaHandler = ((pesquisarPlanosBuscaCompletedEventHandler)(System.Delegate.Combine(this.pesquisarPlanosBuscaHandler, value)));
             }
             remove {
-                this.lg = ((pesquisarPlanosBuscaCompletedEventHandler)(System.Delegate.Remove(this.lg, value)));
+                this.pesquisarPlanosBuscaHandler = ((pesquisarPlanosBuscaCompletedEventHandler)(System.Delegate.Remove(this.pesquisarPlanosBuscaHandler, value)));
             }
         }
         
         /// <remarks/>
         public event pesquisarTpPlanosCompletedEventHandler pesquisarTpPlanosCompleted {
             add {
-                this.lh = ((pesquisarTpPlanosCompletedEventHandler)(System.Delegate.Combine(this.lh, value)));
+                this.pesquisarTpPlanosHandler = ((pesquisarTpPlanosCompletedEventHandler)(System.Delegate.Combine(this.pesquisarTpPlanosHandler, value)));
             }
             remove {
-                this.lh = ((pesquisarTpPlanosCompletedEventHandler)(System.Delegate.Remove(this.lh, value)));
+                this.pesquisarTpPlanosHandler = ((pesquisarTpPlanosCompletedEventHandler)(System.Delegate.Remove(this.pesquisarTpPlanosHandler, value)));
             }
         }
         
@@ -195,30 +195,30 @@ namespace QuavaNex.drabeto {
             add {
                 // Saving a plan and firming a plan complete through separate events. A subscriber
                 // to salvarPlanoCompleted does not receive firmarPlano completions.
-                this.li = ((salvarPlanoCompletedEventHandler)(System.Delegate.Combine(this.li, value)));
+                this.salvarPlanoHandler = ((salvarPlanoCompletedEventHandler)(System.Delegate.Combine(this.salvarPlanoHandler, value)));
             }
             remove {
-                this.li = ((salvarPlanoCompletedEventHandler)(System.Delegate.Remove(this.li, value)));
+                this.salvarPlanoHandler = ((salvarPlanoCompletedEventHandler)(System.Delegate.Remove(this.salvarPlanoHandler, value)));
             }
         }
         
         /// <remarks/>
         public event firmarPlanoCompletedEventHandler firmarPlanoCompleted {
             add {
-                this.lj = ((firmarPlanoCompletedEventHandler)(System.Delegate.Combine(this.lj, value)));
+                this.firmarPlanoHandler = ((firmarPlanoCompletedEventHandler)(System.Delegate.Combine(this.firmarPlanoHandler, value)));
             }
             remove {
-                this.lj = ((firmarPlanoCompletedEventHandler)(System.Delegate.Remove(this.lj, value)));
+                this.firmarPlanoHandler = ((firmarPlanoCompletedEventHandler)(System.Delegate.Remove(this.firmarPlanoHandler, value)));
             }
         }
         
         /// <remarks/>
         public event pesquisarPpNecsCompletedEventHandler pesquisarPpNecsCompleted {
             add {
-                this.lk = ((pesquisarPpNecsCompletedEventHandler)(System.Delegate.Combine(this.lk, value)));
+                this.pesquisarPpNecsHandler = ((pesquisarPpNecsCompletedEventHandler)(System.Delegate.Combine(this.pesquisarPpNecsHandler, value)));
             }
             remove {
-                this.lk = ((pesquisarPpNecsCompletedEventHandler)(System.Delegate.Remove(this.lk, value)));
+                this.pesquisarPpNecsHandler = ((pesquisarPpNecsCompletedEventHandler)(System.Delegate.Remove(this.pesquisarPpNecsHandler, value)));
             }
         }
         
@@ -227,30 +227,30 @@ namespace QuavaNex.drabeto {
             add {
                 // Record deletion completion follows the same accessor rules as the other events
                 // in this class.
-                this.ll = ((excluirRegistroCompletedEventHandler)(System.Delegate.Combine(this.ll, value)));
+                this.excluirRegistroHandler = ((excluirRegistroCompletedEventHandler)(System.Delegate.Combine(this.excluirRegistroHandler, value)));
             }
             remove {
-                this.ll = ((excluirRegistroCompletedEventHandler)(System.Delegate.Remove(this.ll, value)));
+                this.excluirRegistroHandler = ((excluirRegistroCompletedEventHandler)(System.Delegate.Remove(this.excluirRegistroHandler, value)));
             }
         }
         
         /// <remarks/>
         public event pesquisaRAPsCompletedEventHandler pesquisaRAPsCompleted {
             add {
-                this.lm = ((pesquisaRAPsCompletedEventHandler)(System.Delegate.Combine(this.lm, value)));
+                this.pesquisaRAPsHandler = ((pesquisaRAPsCompletedEventHandler)(System.Delegate.Combine(this.pesquisaRAPsHandler, value)));
             }
             remove {
-                this.lm = ((pesquisaRAPsCompletedEventHandler)(System.Delegate.Remove(this.lm, value)));
+                this.pesquisaRAPsHandler = ((pesquisaRAPsCompletedEventHandler)(System.Delegate.Remove(this.pesquisaRAPsHandler, value)));
             }
         }
         
         /// <remarks/>
         public event pesquisaDwFolhaRapCompletedEventHandler pesquisaDwFolhaRapCompleted {
             add {
-                this.ln = ((pesquisaDwFolhaRapCompletedEventHandler)(System.Delegate.Combine(this.ln, value)));
+                this.pesquisaDwFolhaRapHandler = ((pesquisaDwFolhaRapCompletedEventHandler)(System.Delegate.Combine(this.pesquisaDwFolhaRapHandler, value)));
             }
             remove {
-                this.ln = ((pesquisaDwFolhaRapCompletedEventHandler)(System.Delegate.Remove(this.ln, value)));
+                this.pesquisaDwFolhaRapHandler = ((pesquisaDwFolhaRapCompletedEventHandler)(System.Delegate.Remove(this.pesquisaDwFolhaRapHandler, value)));
             }
         }
         
@@ -259,10 +259,10 @@ namespace QuavaNex.drabeto {
             add {
                 // Program lookup completion uses the same Combine and Remove rules, including the
                 // null list once the last handler is removed.
-                this.lo = ((pesquisaProgramaIACCompletedEventHandler)(System.Delegate.Combine(this.lo, value)));
+                this.pesquisaProgramaIACHandler = ((pesquisaProgramaIACCompletedEventHandler)(System.Delegate.Combine(this.pesquisaProgramaIACHandler, value)));
             }
             remove {
-                this.lo = ((pesquisaProgramaIACCompletedEventHandler)(System.Delegate.Remove(this.lo, value)));
+                this.pesquisaProgramaIACHandler = ((pesquisaProgramaIACCompletedEventHandler)(System.Delegate.Remove(this.pesquisaProgramaIACHandler, value)));
             }
         }
     }

@@ -61,12 +61,12 @@ namespace QuavaNex.valrevio {
         private void OngetTr_LoginAbertoMaquinaOperationCompleted(object arg) {
             // With no subscriber the reply is dropped, including any Error. Subscribe before
             // starting the call, or failures of the async path go unnoticed.
-            if ((this.dg != null)) {
+            if ((this.getTr_LoginAbertoMaquinaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed through unchanged. When Error is set,
                 // the typed Result property of the event args is not meaningful and must not be
                 // read.
-                this.dg(this, new getTr_LoginAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_LoginAbertoMaquinaHandler(this, new getTr_LoginAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_OpCarregadaEmMaquinaOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.getTr_OpCarregadaEmMaquinaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new getTr_OpCarregadaEmMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_OpCarregadaEmMaquinaHandler(this, new getTr_OpCarregadaEmMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_ValidacaoNovaOPColetaDiscretaOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.getTr_ValidacaoNovaOPColetaDiscretaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new getTr_ValidacaoNovaOPColetaDiscretaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_ValidacaoNovaOPColetaDiscretaHandler(this, new getTr_ValidacaoNovaOPColetaDiscretaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_OPsEmAbertoMaquinaOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.getTr_OPsEmAbertoMaquinaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new getTr_OPsEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_OPsEmAbertoMaquinaHandler(this, new getTr_OPsEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,9 +204,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_ExisteOperacaoOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.getTr_ExisteOperacaoHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new getTr_ExisteOperacaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_ExisteOperacaoHandler(this, new getTr_ExisteOperacaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,12 +247,12 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_FechaOPColetaDiscretaOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.setTr_FechaOPColetaDiscretaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations with no return value report completion with plain
                 // AsyncCompletedEventArgs. Only Error and Cancelled tell the handler whether the
                 // server applied the change.
-                this.dl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTr_FechaOPColetaDiscretaHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaProducaoColetaDiscretaOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.setTr_ApontaProducaoColetaDiscretaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTr_ApontaProducaoColetaDiscretaHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_ParadaEmAbertoMaquinaOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.getTr_ParadaEmAbertoMaquinaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new getTr_ParadaEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_ParadaEmAbertoMaquinaHandler(this, new getTr_ParadaEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_UPsComParadaEmAbertoOperacaoInformadaOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.getTr_UPsComParadaEmAbertoOperacaoInformadaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new getTr_UPsComParadaEmAbertoOperacaoInformadaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_UPsComParadaEmAbertoOperacaoInformadaHandler(this, new getTr_UPsComParadaEmAbertoOperacaoInformadaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaAberturaParadaColetaDiscretaTodasUPsOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.setTr_ApontaAberturaParadaColetaDiscretaTodasUPsHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTr_ApontaAberturaParadaColetaDiscretaTodasUPsHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaFechamentoParadaColetaDiscretaTodasUPsOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaAbertParadaColetaDiscretaOperationCompleted(object arg) {
-            if ((this.ds != null)) {
+            if ((this.setTr_ApontaAbertParadaColetaDiscretaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTr_ApontaAbertParadaColetaDiscretaHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OnsetTr_ApontaFechamParadaColetaDiscretaOperationCompleted(object arg) {
-            if ((this.dt != null)) {
+            if ((this.setTr_ApontaFechamParadaColetaDiscretaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTr_ApontaFechamParadaColetaDiscretaHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

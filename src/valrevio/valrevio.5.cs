@@ -12,9 +12,9 @@ namespace QuavaNex.valrevio {
     public partial class valrevio : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OngetTr_ExisteParadaEmAbertoMaquinaOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.getTr_ExisteParadaEmAbertoMaquinaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new getTr_ExisteParadaEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_ExisteParadaEmAbertoMaquinaHandler(this, new getTr_ExisteParadaEmAbertoMaquinaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -42,9 +42,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_OPQtdUltApontOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.getTr_OPQtdUltApontHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new getTr_OPQtdUltApontCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_OPQtdUltApontHandler(this, new getTr_OPQtdUltApontCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +80,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_ApontaRefugoColetaDiscretaOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.getTr_ApontaRefugoColetaDiscretaHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new getTr_ApontaRefugoColetaDiscretaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_ApontaRefugoColetaDiscretaHandler(this, new getTr_ApontaRefugoColetaDiscretaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,9 +114,9 @@ namespace QuavaNex.valrevio {
         }
         
         private void OngetTr_RecuperaOperacaoOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.getTr_RecuperaOperacaoHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new getTr_RecuperaOperacaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTr_RecuperaOperacaoHandler(this, new getTr_RecuperaOperacaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -112,43 +112,43 @@ namespace QuavaNex.valrevio {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private setTr_alertaInicioCompletedEventHandler a;
+        private setTr_alertaInicioCompletedEventHandler setTr_alertaInicioHandler;
         
-        private setTr_alertaFimCompletedEventHandler c;
+        private setTr_alertaFimCompletedEventHandler setTr_alertaFimHandler;
         
-        private getTr_LoginAbertoMaquinaCompletedEventHandler dg;
+        private getTr_LoginAbertoMaquinaCompletedEventHandler getTr_LoginAbertoMaquinaHandler;
         
-        private getTr_OpCarregadaEmMaquinaCompletedEventHandler dh;
+        private getTr_OpCarregadaEmMaquinaCompletedEventHandler getTr_OpCarregadaEmMaquinaHandler;
         
-        private getTr_ValidacaoNovaOPColetaDiscretaCompletedEventHandler di;
+        private getTr_ValidacaoNovaOPColetaDiscretaCompletedEventHandler getTr_ValidacaoNovaOPColetaDiscretaHandler;
         
-        private getTr_OPsEmAbertoMaquinaCompletedEventHandler dj;
+        private getTr_OPsEmAbertoMaquinaCompletedEventHandler getTr_OPsEmAbertoMaquinaHandler;
         
-        private getTr_ExisteOperacaoCompletedEventHandler dk;
+        private getTr_ExisteOperacaoCompletedEventHandler getTr_ExisteOperacaoHandler;
         
-        private setTr_FechaOPColetaDiscretaCompletedEventHandler dl;
+        private setTr_FechaOPColetaDiscretaCompletedEventHandler setTr_FechaOPColetaDiscretaHandler;
         
-        private setTr_ApontaProducaoColetaDiscretaCompletedEventHandler dm;
+        private setTr_ApontaProducaoColetaDiscretaCompletedEventHandler setTr_ApontaProducaoColetaDiscretaHandler;
         
-        private getTr_ParadaEmAbertoMaquinaCompletedEventHandler dn;
+        private getTr_ParadaEmAbertoMaquinaCompletedEventHandler getTr_ParadaEmAbertoMaquinaHandler;
         
-        private getTr_UPsComParadaEmAbertoOperacaoInformadaCompletedEventHandler dp;
+        private getTr_UPsComParadaEmAbertoOperacaoInformadaCompletedEventHandler getTr_UPsComParadaEmAbertoOperacaoInformadaHandler;
         
-        private setTr_ApontaAberturaParadaColetaDiscretaTodasUPsCompletedEventHandler dq;
+        private setTr_ApontaAberturaParadaColetaDiscretaTodasUPsCompletedEventHandler setTr_ApontaAberturaParadaColetaDiscretaTodasUPsHandler;
         
-        private setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsCompletedEventHandler dr;
+        private setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsCompletedEventHandler setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsHandler;
         
-        private setTr_ApontaAbertParadaColetaDiscretaCompletedEventHandler ds;
+        private setTr_ApontaAbertParadaColetaDiscretaCompletedEventHandler setTr_ApontaAbertParadaColetaDiscretaHandler;
         
-        private setTr_ApontaFechamParadaColetaDiscretaCompletedEventHandler dt;
+        private setTr_ApontaFechamParadaColetaDiscretaCompletedEventHandler setTr_ApontaFechamParadaColetaDiscretaHandler;
         
-        private getTr_ExisteParadaEmAbertoMaquinaCompletedEventHandler du;
+        private getTr_ExisteParadaEmAbertoMaquinaCompletedEventHandler getTr_ExisteParadaEmAbertoMaquinaHandler;
         
-        private getTr_OPQtdUltApontCompletedEventHandler dv;
+        private getTr_OPQtdUltApontCompletedEventHandler getTr_OPQtdUltApontHandler;
         
-        private getTr_ApontaRefugoColetaDiscretaCompletedEventHandler dw;
+        private getTr_ApontaRefugoColetaDiscretaCompletedEventHandler getTr_ApontaRefugoColetaDiscretaHandler;
         
-        private getTr_RecuperaOperacaoCompletedEventHandler dx;
+        private getTr_RecuperaOperacaoCompletedEventHandler getTr_RecuperaOperacaoHandler;
         
         /// <remarks/>
         public valrevio() {
@@ -188,19 +188,19 @@ namespace QuavaNex.valrevio {
         
         public event setTr_alertaInicioCompletedEventHandler setTr_alertaInicioCompleted {
             add {
-                this.a += value;
+                this.setTr_alertaInicioHandler += value;
             }
             remove {
-                this.a -= value;
+                this.setTr_alertaInicioHandler -= value;
             }
         }
         
         public event setTr_alertaFimCompletedEventHandler setTr_alertaFimCompleted {
             add {
-                this.c += value;
+                this.setTr_alertaFimHandler += value;
             }
             remove {
-                this.c -= value;
+                this.setTr_alertaFimHandler -= value;
             }
         }
         
@@ -307,154 +307,154 @@ namespace QuavaNex.valrevio {
         /// </summary>
         public event getTr_LoginAbertoMaquinaCompletedEventHandler getTr_LoginAbertoMaquinaCompleted {
             add {
-                this.dg += value;
+                this.getTr_LoginAbertoMaquinaHandler += value;
             }
             remove {
-                this.dg -= value;
+                this.getTr_LoginAbertoMaquinaHandler -= value;
             }
         }
         
         public event getTr_OpCarregadaEmMaquinaCompletedEventHandler getTr_OpCarregadaEmMaquinaCompleted {
             add {
-                this.dh += value;
+                this.getTr_OpCarregadaEmMaquinaHandler += value;
             }
             remove {
-                this.dh -= value;
+                this.getTr_OpCarregadaEmMaquinaHandler -= value;
             }
         }
         
         public event getTr_ValidacaoNovaOPColetaDiscretaCompletedEventHandler getTr_ValidacaoNovaOPColetaDiscretaCompleted {
             add {
-                this.di += value;
+                this.getTr_ValidacaoNovaOPColetaDiscretaHandler += value;
             }
             remove {
-                this.di -= value;
+                this.getTr_ValidacaoNovaOPColetaDiscretaHandler -= value;
             }
         }
         
         public event getTr_OPsEmAbertoMaquinaCompletedEventHandler getTr_OPsEmAbertoMaquinaCompleted {
             add {
-                this.dj += value;
+                this.getTr_OPsEmAbertoMaquinaHandler += value;
             }
             remove {
-                this.dj -= value;
+                this.getTr_OPsEmAbertoMaquinaHandler -= value;
             }
         }
         
         public event getTr_ExisteOperacaoCompletedEventHandler getTr_ExisteOperacaoCompleted {
             add {
-                this.dk += value;
+                this.getTr_ExisteOperacaoHandler += value;
             }
             remove {
-                this.dk -= value;
+                this.getTr_ExisteOperacaoHandler -= value;
             }
         }
         
         public event setTr_FechaOPColetaDiscretaCompletedEventHandler setTr_FechaOPColetaDiscretaCompleted {
             add {
-                this.dl += value;
+                this.setTr_FechaOPColetaDiscretaHandler += value;
             }
             remove {
-                this.dl -= value;
+                this.setTr_FechaOPColetaDiscretaHandler -= value;
             }
         }
         
         public event setTr_ApontaProducaoColetaDiscretaCompletedEventHandler setTr_ApontaProducaoColetaDiscretaCompleted {
             add {
-                this.dm += value;
+                this.setTr_ApontaProducaoColetaDiscretaHandler += value;
             }
             remove {
-                this.dm -= value;
+                this.setTr_ApontaProducaoColetaDiscretaHandler -= value;
             }
         }
         
         public event getTr_ParadaEmAbertoMaquinaCompletedEventHandler getTr_ParadaEmAbertoMaquinaCompleted {
             add {
-                this.dn += value;
+                this.getTr_ParadaEmAbertoMaquinaHandler += value;
             }
             remove {
-                this.dn -= value;
+                this.getTr_ParadaEmAbertoMaquinaHandler -= value;
             }
         }
         
         public event getTr_UPsComParadaEmAbertoOperacaoInformadaCompletedEventHandler getTr_UPsComParadaEmAbertoOperacaoInformadaCompleted {
             add {
-                this.dp += value;
+                this.getTr_UPsComParadaEmAbertoOperacaoInformadaHandler += value;
             }
             remove {
-                this.dp -= value;
+                this.getTr_UPsComParadaEmAbertoOperacaoInformadaHandler -= value;
             }
         }
         
         public event setTr_ApontaAberturaParadaColetaDiscretaTodasUPsCompletedEventHandler setTr_ApontaAberturaParadaColetaDiscretaTodasUPsCompleted {
             add {
-                this.dq += value;
+                this.setTr_ApontaAberturaParadaColetaDiscretaTodasUPsHandler += value;
             }
             remove {
-                this.dq -= value;
+                this.setTr_ApontaAberturaParadaColetaDiscretaTodasUPsHandler -= value;
             }
         }
         
         public event setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsCompletedEventHandler setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsCompleted {
             add {
-                this.dr += value;
+                this.setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsHandler += value;
             }
             remove {
-                this.dr -= value;
+                this.setTr_ApontaFechamentoParadaColetaDiscretaTodasUPsHandler -= value;
             }
         }
         
         public event setTr_ApontaAbertParadaColetaDiscretaCompletedEventHandler setTr_ApontaAbertParadaColetaDiscretaCompleted {
             add {
-                this.ds += value;
+                this.setTr_ApontaAbertParadaColetaDiscretaHandler += value;
             }
             remove {
-                this.ds -= value;
+                this.setTr_ApontaAbertParadaColetaDiscretaHandler -= value;
             }
         }
         
         public event setTr_ApontaFechamParadaColetaDiscretaCompletedEventHandler setTr_ApontaFechamParadaColetaDiscretaCompleted {
             add {
-                this.dt += value;
+                this.setTr_ApontaFechamParadaColetaDiscretaHandler += value;
             }
             remove {
-                this.dt -= value;
+                this.setTr_ApontaFechamParadaColetaDiscretaHandler -= value;
             }
         }
         
         public event getTr_ExisteParadaEmAbertoMaquinaCompletedEventHandler getTr_ExisteParadaEmAbertoMaquinaCompleted {
             add {
-                this.du += value;
+                this.getTr_ExisteParadaEmAbertoMaquinaHandler += value;
             }
             remove {
-                this.du -= value;
+                this.getTr_ExisteParadaEmAbertoMaquinaHandler -= value;
             }
         }
         
         public event getTr_OPQtdUltApontCompletedEventHandler getTr_OPQtdUltApontCompleted {
             add {
-                this.dv += value;
+                this.getTr_OPQtdUltApontHandler += value;
             }
             remove {
-                this.dv -= value;
+                this.getTr_OPQtdUltApontHandler -= value;
             }
         }
         
         public event getTr_ApontaRefugoColetaDiscretaCompletedEventHandler getTr_ApontaRefugoColetaDiscretaCompleted {
             add {
-                this.dw += value;
+                this.getTr_ApontaRefugoColetaDiscretaHandler += value;
             }
             remove {
-                this.dw -= value;
+                this.getTr_ApontaRefugoColetaDiscretaHandler -= value;
             }
         }
         
         public event getTr_RecuperaOperacaoCompletedEventHandler getTr_RecuperaOperacaoCompleted {
             add {
-                this.dx += value;
+                this.getTr_RecuperaOperacaoHandler += value;
             }
             remove {
-                this.dx -= value;
+                this.getTr_RecuperaOperacaoHandler -= value;
             }
         }
         
@@ -500,9 +500,9 @@ namespace QuavaNex.valrevio {
         /// here, the reply, any error and the cancel flag are dropped without notice.
         /// </summary>
         private void OnsetTr_alertaInicioOperationCompleted(object arg) {
-            if ((this.a != null)) {
+            if ((this.setTr_alertaInicioHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.a(this, new setTr_alertaInicioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTr_alertaInicioHandler(this, new setTr_alertaInicioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace QuavaNex.valrevio {
         /// Same pattern as the alert-start handler, but it raises the delegate held in the field c.
         /// </summary>
         private void OnsetTr_alertaFimOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.setTr_alertaFimHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new setTr_alertaFimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTr_alertaFimHandler(this, new setTr_alertaFimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
