@@ -7,16 +7,14 @@ namespace QuavaNex.drabeto {
 			if ((this.pesquisaDwRotaOperationCompleted == null)) {
 				this.pesquisaDwRotaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpesquisaDwRotaOperationCompleted);
 			}
-			string n = "pesquisaDwRota";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.pesquisaDwRotaOperationCompleted, userState);
+			this.InvokeAsync("pesquisaDwRota", new object[] {
+						arg0}, this.pesquisaDwRotaOperationCompleted, userState);
 		}
 		
 		private void OnpesquisaDwRotaOperationCompleted(object arg) {
 			if ((this.pesquisaDwRotaCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pesquisaDwRotaCompleted(this, new pesquisaDwRotaCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.pesquisaDwRotaCompleted(this, new pesquisaDwRotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -24,12 +22,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public detalhePTSerieDTO detalheEtapasTeste(long arg0) {
-			string n = "detalheEtapasTeste";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((detalhePTSerieDTO)(b[0]));
+			object[] results = this.Invoke("detalheEtapasTeste", new object[] {
+						arg0});
+			return ((detalhePTSerieDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -42,16 +37,14 @@ namespace QuavaNex.drabeto {
 			if ((this.detalheEtapasTesteOperationCompleted == null)) {
 				this.detalheEtapasTesteOperationCompleted = new System.Threading.SendOrPostCallback(this.OndetalheEtapasTesteOperationCompleted);
 			}
-			string n = "detalheEtapasTeste";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.detalheEtapasTesteOperationCompleted, userState);
+			this.InvokeAsync("detalheEtapasTeste", new object[] {
+						arg0}, this.detalheEtapasTesteOperationCompleted, userState);
 		}
 		
 		private void OndetalheEtapasTesteOperationCompleted(object arg) {
 			if ((this.detalheEtapasTesteCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.detalheEtapasTesteCompleted(this, new detalheEtapasTesteCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.detalheEtapasTesteCompleted(this, new detalheEtapasTesteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -60,12 +53,9 @@ namespace QuavaNex.drabeto {
 		[return: System.Xml.Serialization.XmlArrayAttribute("return")]
 		[return: System.Xml.Serialization.XmlArrayItemAttribute("pesquisa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public pesquisaDTO[] pesquisaCliente(pesquisaDTO arg0) {
-			string n = "pesquisaCliente";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((pesquisaDTO[])(b[0]));
+			object[] results = this.Invoke("pesquisaCliente", new object[] {
+						arg0});
+			return ((pesquisaDTO[])(results[0]));
 		}
 
 		/// <remarks/>
@@ -80,16 +70,14 @@ namespace QuavaNex.drabeto {
 			if ((this.pesquisaClienteOperationCompleted == null)) {
 				this.pesquisaClienteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpesquisaClienteOperationCompleted);
 			}
-			string n = "pesquisaCliente";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.pesquisaClienteOperationCompleted, userState);
+			this.InvokeAsync("pesquisaCliente", new object[] {
+						arg0}, this.pesquisaClienteOperationCompleted, userState);
 		}
 		
 		private void OnpesquisaClienteOperationCompleted(object arg) {
 			if ((this.pesquisaClienteCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pesquisaClienteCompleted(this, new pesquisaClienteCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.pesquisaClienteCompleted(this, new pesquisaClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -98,12 +86,9 @@ namespace QuavaNex.drabeto {
 		[return: System.Xml.Serialization.XmlArrayAttribute("return")]
 		[return: System.Xml.Serialization.XmlArrayItemAttribute("pesquisa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public pesquisaDTO[] pesquisaUnidadeMedida(pesquisaDTO arg0) {
-			string n = "pesquisaUnidadeMedida";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((pesquisaDTO[])(b[0]));
+			object[] results = this.Invoke("pesquisaUnidadeMedida", new object[] {
+						arg0});
+			return ((pesquisaDTO[])(results[0]));
 		}
 
 		/// <remarks/>
@@ -118,16 +103,14 @@ namespace QuavaNex.drabeto {
 			if ((this.pesquisaUnidadeMedidaOperationCompleted == null)) {
 				this.pesquisaUnidadeMedidaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpesquisaUnidadeMedidaOperationCompleted);
 			}
-			string n = "pesquisaUnidadeMedida";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.pesquisaUnidadeMedidaOperationCompleted, userState);
+			this.InvokeAsync("pesquisaUnidadeMedida", new object[] {
+						arg0}, this.pesquisaUnidadeMedidaOperationCompleted, userState);
 		}
 		
 		private void OnpesquisaUnidadeMedidaOperationCompleted(object arg) {
 			if ((this.pesquisaUnidadeMedidaCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pesquisaUnidadeMedidaCompleted(this, new pesquisaUnidadeMedidaCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.pesquisaUnidadeMedidaCompleted(this, new pesquisaUnidadeMedidaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -136,12 +119,9 @@ namespace QuavaNex.drabeto {
 		[return: System.Xml.Serialization.XmlArrayAttribute("return")]
 		[return: System.Xml.Serialization.XmlArrayItemAttribute("configuracoesNecessidadesDTO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public configuracaoNecessidadeDTO[] pesquisaListaConfiguracaoNecessidadeDTO(configuracaoNecessidadeDTO arg0) {
-			string n = "pesquisaListaConfiguracaoNecessidadeDTO";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((configuracaoNecessidadeDTO[])(b[0]));
+			object[] results = this.Invoke("pesquisaListaConfiguracaoNecessidadeDTO", new object[] {
+						arg0});
+			return ((configuracaoNecessidadeDTO[])(results[0]));
 		}
 
 		/// <remarks/>
@@ -156,16 +136,14 @@ namespace QuavaNex.drabeto {
 			if ((this.pesquisaListaConfiguracaoNecessidadeDTOOperationCompleted == null)) {
 				this.pesquisaListaConfiguracaoNecessidadeDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpesquisaListaConfiguracaoNecessidadeDTOOperationCompleted);
 			}
-			string n = "pesquisaListaConfiguracaoNecessidadeDTO";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.pesquisaListaConfiguracaoNecessidadeDTOOperationCompleted, userState);
+			this.InvokeAsync("pesquisaListaConfiguracaoNecessidadeDTO", new object[] {
+						arg0}, this.pesquisaListaConfiguracaoNecessidadeDTOOperationCompleted, userState);
 		}
 		
 		private void OnpesquisaListaConfiguracaoNecessidadeDTOOperationCompleted(object arg) {
 			if ((this.pesquisaListaConfiguracaoNecessidadeDTOCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pesquisaListaConfiguracaoNecessidadeDTOCompleted(this, new pesquisaListaConfiguracaoNecessidadeDTOCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.pesquisaListaConfiguracaoNecessidadeDTOCompleted(this, new pesquisaListaConfiguracaoNecessidadeDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -173,12 +151,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public configuracaoNecessidadeDTO setConfiguracoesNecessidadesDTO(configuracaoNecessidadeDTO arg0) {
-			string n = "setConfiguracoesNecessidadesDTO";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((configuracaoNecessidadeDTO)(b[0]));
+			object[] results = this.Invoke("setConfiguracoesNecessidadesDTO", new object[] {
+						arg0});
+			return ((configuracaoNecessidadeDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -193,16 +168,14 @@ namespace QuavaNex.drabeto {
 			if ((this.setConfiguracoesNecessidadesDTOOperationCompleted == null)) {
 				this.setConfiguracoesNecessidadesDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetConfiguracoesNecessidadesDTOOperationCompleted);
 			}
-			string n = "setConfiguracoesNecessidadesDTO";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.setConfiguracoesNecessidadesDTOOperationCompleted, userState);
+			this.InvokeAsync("setConfiguracoesNecessidadesDTO", new object[] {
+						arg0}, this.setConfiguracoesNecessidadesDTOOperationCompleted, userState);
 		}
 		
 		private void OnsetConfiguracoesNecessidadesDTOOperationCompleted(object arg) {
 			if ((this.setConfiguracoesNecessidadesDTOCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.setConfiguracoesNecessidadesDTOCompleted(this, new setConfiguracoesNecessidadesDTOCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.setConfiguracoesNecessidadesDTOCompleted(this, new setConfiguracoesNecessidadesDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -210,12 +183,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public configuracaoNecessidadeDTO setExclusaoConfiguracoesNecessidadesDTO(configuracaoNecessidadeDTO arg0) {
-			string n = "setExclusaoConfiguracoesNecessidadesDTO";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((configuracaoNecessidadeDTO)(b[0]));
+			object[] results = this.Invoke("setExclusaoConfiguracoesNecessidadesDTO", new object[] {
+						arg0});
+			return ((configuracaoNecessidadeDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -230,16 +200,14 @@ namespace QuavaNex.drabeto {
 			if ((this.setExclusaoConfiguracoesNecessidadesDTOOperationCompleted == null)) {
 				this.setExclusaoConfiguracoesNecessidadesDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetExclusaoConfiguracoesNecessidadesDTOOperationCompleted);
 			}
-			string n = "setExclusaoConfiguracoesNecessidadesDTO";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.setExclusaoConfiguracoesNecessidadesDTOOperationCompleted, userState);
+			this.InvokeAsync("setExclusaoConfiguracoesNecessidadesDTO", new object[] {
+						arg0}, this.setExclusaoConfiguracoesNecessidadesDTOOperationCompleted, userState);
 		}
 		
 		private void OnsetExclusaoConfiguracoesNecessidadesDTOOperationCompleted(object arg) {
 			if ((this.setExclusaoConfiguracoesNecessidadesDTOCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.setExclusaoConfiguracoesNecessidadesDTOCompleted(this, new setExclusaoConfiguracoesNecessidadesDTOCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.setExclusaoConfiguracoesNecessidadesDTOCompleted(this, new setExclusaoConfiguracoesNecessidadesDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -247,12 +215,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public ppNecListDTO pesquisaListaNecessidadesClientesDTO(ppNecDTO arg0) {
-			string n = "pesquisaListaNecessidadesClientesDTO";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((ppNecListDTO)(b[0]));
+			object[] results = this.Invoke("pesquisaListaNecessidadesClientesDTO", new object[] {
+						arg0});
+			return ((ppNecListDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -267,16 +232,14 @@ namespace QuavaNex.drabeto {
 			if ((this.pesquisaListaNecessidadesClientesDTOOperationCompleted == null)) {
 				this.pesquisaListaNecessidadesClientesDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpesquisaListaNecessidadesClientesDTOOperationCompleted);
 			}
-			string n = "pesquisaListaNecessidadesClientesDTO";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.pesquisaListaNecessidadesClientesDTOOperationCompleted, userState);
+			this.InvokeAsync("pesquisaListaNecessidadesClientesDTO", new object[] {
+						arg0}, this.pesquisaListaNecessidadesClientesDTOOperationCompleted, userState);
 		}
 		
 		private void OnpesquisaListaNecessidadesClientesDTOOperationCompleted(object arg) {
 			if ((this.pesquisaListaNecessidadesClientesDTOCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pesquisaListaNecessidadesClientesDTOCompleted(this, new pesquisaListaNecessidadesClientesDTOCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.pesquisaListaNecessidadesClientesDTOCompleted(this, new pesquisaListaNecessidadesClientesDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -284,12 +247,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public ppNecListDTO importarPlanilhas(ppNecListDTO arg0) {
-			string n = "importarPlanilhas";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((ppNecListDTO)(b[0]));
+			object[] results = this.Invoke("importarPlanilhas", new object[] {
+						arg0});
+			return ((ppNecListDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -304,16 +264,14 @@ namespace QuavaNex.drabeto {
 			if ((this.importarPlanilhasOperationCompleted == null)) {
 				this.importarPlanilhasOperationCompleted = new System.Threading.SendOrPostCallback(this.OnimportarPlanilhasOperationCompleted);
 			}
-			string n = "importarPlanilhas";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.importarPlanilhasOperationCompleted, userState);
+			this.InvokeAsync("importarPlanilhas", new object[] {
+						arg0}, this.importarPlanilhasOperationCompleted, userState);
 		}
 		
 		private void OnimportarPlanilhasOperationCompleted(object arg) {
 			if ((this.importarPlanilhasCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.importarPlanilhasCompleted(this, new importarPlanilhasCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.importarPlanilhasCompleted(this, new importarPlanilhasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -321,13 +279,10 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public ppNecimplogListDTO buscarLogs(long arg0, int arg1) {
-			string n = "buscarLogs";
-			object[] b;
-			object[] e = new object[2];
-			e[0] = arg0;
-			e[1] = arg1;
-			b = this.Invoke(n, e);
-			return ((ppNecimplogListDTO)(b[0]));
+			object[] results = this.Invoke("buscarLogs", new object[] {
+						arg0,
+						arg1});
+			return ((ppNecimplogListDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -341,17 +296,15 @@ namespace QuavaNex.drabeto {
 			if ((this.buscarLogsOperationCompleted == null)) {
 				this.buscarLogsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarLogsOperationCompleted);
 			}
-			string n = "buscarLogs";
-			object[] e = new object[2];
-			e[0] = arg0;
-			e[1] = arg1;
-			this.InvokeAsync(n, e, this.buscarLogsOperationCompleted, userState);
+			this.InvokeAsync("buscarLogs", new object[] {
+						arg0,
+						arg1}, this.buscarLogsOperationCompleted, userState);
 		}
 		
 		private void OnbuscarLogsOperationCompleted(object arg) {
 			if ((this.buscarLogsCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.buscarLogsCompleted(this, new buscarLogsCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.buscarLogsCompleted(this, new buscarLogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -359,12 +312,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public ppNecimpurllogListDTO pesquisarAbasByUrlLog(ppNecimpurllogListDTO arg0) {
-			string n = "pesquisarAbasByUrlLog";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((ppNecimpurllogListDTO)(b[0]));
+			object[] results = this.Invoke("pesquisarAbasByUrlLog", new object[] {
+						arg0});
+			return ((ppNecimpurllogListDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -379,16 +329,14 @@ namespace QuavaNex.drabeto {
 			if ((this.pesquisarAbasByUrlLogOperationCompleted == null)) {
 				this.pesquisarAbasByUrlLogOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpesquisarAbasByUrlLogOperationCompleted);
 			}
-			string n = "pesquisarAbasByUrlLog";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.pesquisarAbasByUrlLogOperationCompleted, userState);
+			this.InvokeAsync("pesquisarAbasByUrlLog", new object[] {
+						arg0}, this.pesquisarAbasByUrlLogOperationCompleted, userState);
 		}
 		
 		private void OnpesquisarAbasByUrlLogOperationCompleted(object arg) {
 			if ((this.pesquisarAbasByUrlLogCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pesquisarAbasByUrlLogCompleted(this, new pesquisarAbasByUrlLogCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.pesquisarAbasByUrlLogCompleted(this, new pesquisarAbasByUrlLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -396,12 +344,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public ppNecDTO setNecessidadesClientesDTO(ppNecDTO arg0) {
-			string n = "setNecessidadesClientesDTO";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((ppNecDTO)(b[0]));
+			object[] results = this.Invoke("setNecessidadesClientesDTO", new object[] {
+						arg0});
+			return ((ppNecDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -416,16 +361,14 @@ namespace QuavaNex.drabeto {
 			if ((this.setNecessidadesClientesDTOOperationCompleted == null)) {
 				this.setNecessidadesClientesDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetNecessidadesClientesDTOOperationCompleted);
 			}
-			string n = "setNecessidadesClientesDTO";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.setNecessidadesClientesDTOOperationCompleted, userState);
+			this.InvokeAsync("setNecessidadesClientesDTO", new object[] {
+						arg0}, this.setNecessidadesClientesDTOOperationCompleted, userState);
 		}
 		
 		private void OnsetNecessidadesClientesDTOOperationCompleted(object arg) {
 			if ((this.setNecessidadesClientesDTOCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.setNecessidadesClientesDTOCompleted(this, new setNecessidadesClientesDTOCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.setNecessidadesClientesDTOCompleted(this, new setNecessidadesClientesDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -433,12 +376,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public ppNecDTO setExclusaoNecessidadesClientesDTO(ppNecDTO arg0) {
-			string n = "setExclusaoNecessidadesClientesDTO";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((ppNecDTO)(b[0]));
+			object[] results = this.Invoke("setExclusaoNecessidadesClientesDTO", new object[] {
+						arg0});
+			return ((ppNecDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -453,16 +393,14 @@ namespace QuavaNex.drabeto {
 			if ((this.setExclusaoNecessidadesClientesDTOOperationCompleted == null)) {
 				this.setExclusaoNecessidadesClientesDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetExclusaoNecessidadesClientesDTOOperationCompleted);
 			}
-			string n = "setExclusaoNecessidadesClientesDTO";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.setExclusaoNecessidadesClientesDTOOperationCompleted, userState);
+			this.InvokeAsync("setExclusaoNecessidadesClientesDTO", new object[] {
+						arg0}, this.setExclusaoNecessidadesClientesDTOOperationCompleted, userState);
 		}
 		
 		private void OnsetExclusaoNecessidadesClientesDTOOperationCompleted(object arg) {
 			if ((this.setExclusaoNecessidadesClientesDTOCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.setExclusaoNecessidadesClientesDTOCompleted(this, new setExclusaoNecessidadesClientesDTOCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.setExclusaoNecessidadesClientesDTOCompleted(this, new setExclusaoNecessidadesClientesDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -471,12 +409,9 @@ namespace QuavaNex.drabeto {
 		[return: System.Xml.Serialization.XmlArrayAttribute("return")]
 		[return: System.Xml.Serialization.XmlArrayItemAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public dwRapDTO[] pesquisaListaRAPDTO(dwRapDTO arg0) {
-			string n = "pesquisaListaRAPDTO";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((dwRapDTO[])(b[0]));
+			object[] results = this.Invoke("pesquisaListaRAPDTO", new object[] {
+						arg0});
+			return ((dwRapDTO[])(results[0]));
 		}
 
 		/// <remarks/>
@@ -491,16 +426,14 @@ namespace QuavaNex.drabeto {
 			if ((this.pesquisaListaRAPDTOOperationCompleted == null)) {
 				this.pesquisaListaRAPDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpesquisaListaRAPDTOOperationCompleted);
 			}
-			string n = "pesquisaListaRAPDTO";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.pesquisaListaRAPDTOOperationCompleted, userState);
+			this.InvokeAsync("pesquisaListaRAPDTO", new object[] {
+						arg0}, this.pesquisaListaRAPDTOOperationCompleted, userState);
 		}
 		
 		private void OnpesquisaListaRAPDTOOperationCompleted(object arg) {
 			if ((this.pesquisaListaRAPDTOCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pesquisaListaRAPDTOCompleted(this, new pesquisaListaRAPDTOCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.pesquisaListaRAPDTOCompleted(this, new pesquisaListaRAPDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -508,12 +441,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public dwRapDTO setRAPDTO(dwRapDTO arg0) {
-			string n = "setRAPDTO";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((dwRapDTO)(b[0]));
+			object[] results = this.Invoke("setRAPDTO", new object[] {
+						arg0});
+			return ((dwRapDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -528,16 +458,14 @@ namespace QuavaNex.drabeto {
 			if ((this.setRAPDTOOperationCompleted == null)) {
 				this.setRAPDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetRAPDTOOperationCompleted);
 			}
-			string n = "setRAPDTO";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.setRAPDTOOperationCompleted, userState);
+			this.InvokeAsync("setRAPDTO", new object[] {
+						arg0}, this.setRAPDTOOperationCompleted, userState);
 		}
 		
 		private void OnsetRAPDTOOperationCompleted(object arg) {
 			if ((this.setRAPDTOCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.setRAPDTOCompleted(this, new setRAPDTOCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.setRAPDTOCompleted(this, new setRAPDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -545,12 +473,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public dwRapDTO setExclusaoRAPDTO(dwRapDTO arg0) {
-			string n = "setExclusaoRAPDTO";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((dwRapDTO)(b[0]));
+			object[] results = this.Invoke("setExclusaoRAPDTO", new object[] {
+						arg0});
+			return ((dwRapDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -565,16 +490,14 @@ namespace QuavaNex.drabeto {
 			if ((this.setExclusaoRAPDTOOperationCompleted == null)) {
 				this.setExclusaoRAPDTOOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetExclusaoRAPDTOOperationCompleted);
 			}
-			string n = "setExclusaoRAPDTO";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.setExclusaoRAPDTOOperationCompleted, userState);
+			this.InvokeAsync("setExclusaoRAPDTO", new object[] {
+						arg0}, this.setExclusaoRAPDTOOperationCompleted, userState);
 		}
 		
 		private void OnsetExclusaoRAPDTOOperationCompleted(object arg) {
 			if ((this.setExclusaoRAPDTOCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.setExclusaoRAPDTOCompleted(this, new setExclusaoRAPDTOCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.setExclusaoRAPDTOCompleted(this, new setExclusaoRAPDTOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -582,12 +505,9 @@ namespace QuavaNex.drabeto {
 		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://renbevo/drabeto", ResponseNamespace="http://renbevo/drabeto", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
 		[return: System.Xml.Serialization.XmlElementAttribute("return")]
 		public planoListDTO pesquisarPlanos(planoDTO arg0) {
-			string n = "pesquisarPlanos";
-			object[] b;
-			object[] e = new object[1];
-			e[0] = arg0;
-			b = this.Invoke(n, e);
-			return ((planoListDTO)(b[0]));
+			object[] results = this.Invoke("pesquisarPlanos", new object[] {
+						arg0});
+			return ((planoListDTO)(results[0]));
 		}
 
 		/// <remarks/>
@@ -602,16 +522,14 @@ namespace QuavaNex.drabeto {
 			if ((this.pesquisarPlanosOperationCompleted == null)) {
 				this.pesquisarPlanosOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpesquisarPlanosOperationCompleted);
 			}
-			string n = "pesquisarPlanos";
-			object[] e = new object[1];
-			e[0] = arg0;
-			this.InvokeAsync(n, e, this.pesquisarPlanosOperationCompleted, userState);
+			this.InvokeAsync("pesquisarPlanos", new object[] {
+						arg0}, this.pesquisarPlanosOperationCompleted, userState);
 		}
 
 		private void OnpesquisarPlanosOperationCompleted(object arg) {
 			if ((this.pesquisarPlanosCompleted != null)) {
-				System.Web.Services.Protocols.InvokeCompletedEventArgs b = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pesquisarPlanosCompleted(this, new pesquisarPlanosCompletedEventArgs(b.Results, b.Error, b.Cancelled, b.UserState));
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.pesquisarPlanosCompleted(this, new pesquisarPlanosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
     }
