@@ -69,51 +69,27 @@ namespace QuavaNex
 
         public string getAddress()
         {
-            string temp = "";
-            string[] _palavras = new string[5];
-            _palavras = getInfo();
-            temp = _palavras[0];
-
-
-            return temp;
+            return getInfo()[0];
         }
 
         public string getSubAdd()
         {
-            string temp = "";
-            string[] _palavras = new string[5];
-            _palavras = getInfo();
-            temp = _palavras[1];
-            return temp;
+            return getInfo()[1];
         }
 
         public string getFdrType()
         {
-            string temp = "";
-            string[] _palavras = new string[5];
-            _palavras = getInfo();
-            temp = _palavras[2];
-
-            return temp;
+            return getInfo()[2];
         }
 
         public string getName()
         {
-            string temp = "";
-            string[] _palavras = new string[5];
-            _palavras = getInfo();
-            temp = _palavras[3];
-            return temp;
+            return getInfo()[3];
         }
 
         public int getCount()
         {
-            int temp = 0;
-            string[] _palavras = new string[5];
-            _palavras = getInfo();
-            temp = (int.Parse(_palavras[4]));
-
-            return temp;
+            return int.Parse(getInfo()[4]);
         }
 
         public string getData()

@@ -49,9 +49,7 @@ namespace QuavaNex.classes
         //Metodo que pega o nro do estagio pela url da pasta
         private string pegaEstagio()
         {
-            string result = "";
-            result = urlConexao.Substring(urlConexao.Length - 1, 1);
-            return result;
+            return urlConexao.Substring(urlConexao.Length - 1, 1);
         }
 
         //Metodo que monitora a pasta
