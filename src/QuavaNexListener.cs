@@ -129,11 +129,11 @@ namespace QuavaNex
                     }
                     if (!isMevAdded)
                     {
-                        ArquivoMevMonitorado arqMevonitorado = new ArquivoMevMonitorado();
+                        ArquivoMevMonitorado arqMevMonitorado = new ArquivoMevMonitorado();
                         // The watcher is added to the list even when its folder did not exist, so
                         // it stays in the list and is not retried on later passes.
-                        arqMevonitorado.criarWatcherParaTratarMudancaNoDiretorio(item.urlConexao, item.upDTO.cd_up);
-                        listaWatchersDoMevData.Add(arqMevonitorado);
+                        arqMevMonitorado.criarWatcherParaTratarMudancaNoDiretorio(item.urlConexao, item.upDTO.cd_up);
+                        listaWatchersDoMevData.Add(arqMevMonitorado);
                     }
 
                     bool isMcdAdded = false;
