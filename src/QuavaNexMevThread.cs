@@ -54,9 +54,7 @@ namespace QuavaNex
 
             log.Log(theEvent);
             isProcessarMev = false;
-            watcher.EnableRaisingEvents = false;
             watcher.Dispose();
-            watcher = new FileSystemWatcher();
  
         }
 
