@@ -1,5 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
+using System.Threading;
 
 namespace QuavaNex.eventos
 {
@@ -124,8 +125,8 @@ namespace QuavaNex.eventos
         }
 
         /// <summary>
-        /// Blocks the calling thread until setEventoInsert succeeds, with no delay or retry limit,
-        /// so an unreachable service keeps this loop running and logging each failure.
+        /// Blocks the calling thread until setEventoInsert succeeds, trying again every 10 seconds
+        /// while the service fails.
         /// </summary>
         public void enviarEventoPeloWebservice(drabeto.eventoDTO evento)
         {
@@ -149,6 +150,7 @@ namespace QuavaNex.eventos
                 {
                     theEvent = new NLog.LogEventInfo(NLog.LogLevel.Debug, log.Name, "Execessao ao enviar evento setEventoInsert: " + evento.origem + "\nMotivo erro: " + e.Message);
                     log.Log(theEvent);
+                    Thread.Sleep(10000);
                 }
             }
 

@@ -1,5 +1,10 @@
 using QuavaNex.drabeto;
 using QuavaNex.eventos;
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace QuavaNex.Tests
@@ -65,6 +70,46 @@ namespace QuavaNex.Tests
             Assert.Equal("COMP-A", erro.erroDTO.componente);
             Assert.Equal("5", erro.erroDTO.qtErro);
             Assert.Equal("1", erro.erroDTO.tipoErro);
+        }
+
+        [Fact]
+        public void EventoQueOServidorRecusaEhReenviadoSemInundalo()
+        {
+            TcpListener livre = new TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            string url = "http://localhost:" + ((IPEndPoint)livre.LocalEndpoint).Port + "/renbevo/";
+            livre.Stop();
+            HttpListener servidor = new HttpListener();
+            servidor.Prefixes.Add(url);
+            servidor.Start();
+            Properties.Settings.Default["QuavaNex_drabeto_drabeto"] = url + "drabeto";
+            string linha = "\"2020/01/31,10:00:05\",08,000000,\"CYCLE START\",\"No1\"";
+            AEvento tipo = AEvento.getEvento(linha);
+            eventoDTO evento = tipo.processarEvento(linha, "");
+            evento.maquina = "M1";
+            Thread envio = new Thread(() => tipo.enviarEventoPeloWebservice(evento)) { IsBackground = true };
+            envio.Start();
+
+            // Tries within a second of the first are refused; the first try after that is answered.
+            int tentativas = 0;
+            DateTime primeira = DateTime.MaxValue;
+            IAsyncResult pedido;
+            while ((pedido = servidor.BeginGetContext(null, null)).AsyncWaitHandle.WaitOne(30000))
+            {
+                HttpListenerResponse resposta = servidor.EndGetContext(pedido).Response;
+                tentativas++;
+                if (primeira == DateTime.MaxValue) primeira = DateTime.Now;
+                bool recusa = DateTime.Now - primeira < TimeSpan.FromSeconds(1);
+                byte[] corpo = Encoding.UTF8.GetBytes(recusa ? "" : "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><setEventoInsertResponse xmlns=\"http://renbevo/drabeto\"/></soap:Body></soap:Envelope>");
+                resposta.StatusCode = recusa ? 500 : 200;
+                resposta.ContentType = "text/xml; charset=utf-8";
+                resposta.Close(corpo, false);
+                if (!recusa) break;
+            }
+            servidor.Stop();
+
+            Assert.True(envio.Join(10000));
+            Assert.Equal(2, tentativas);
         }
     }
 }
