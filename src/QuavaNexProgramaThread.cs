@@ -176,13 +176,13 @@ namespace QuavaNex
                             {
                                 FileInfo file = new FileInfo(nomeArquivo);
 
-                                String nomePrograma = alteraNomePrograma(file);
                                 List<String> corpoPrograma = leArquivo(file);
                                 string stringPrograma;
                                 if (corpoPrograma != null)
                                 {
                                     try
                                     {
+                                        String nomePrograma = alteraNomePrograma(file);
                                         corpoPrograma = alteraNomeMaquina(corpoPrograma);
                                         stringPrograma = transformaEmTXT(corpoPrograma);
                                         File.WriteAllText(Settings.Default.dirKme + @"PT200\DATA\STORE\DATA\" + nomePrograma + file.Extension, stringPrograma);

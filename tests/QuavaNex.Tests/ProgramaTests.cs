@@ -1,4 +1,6 @@
 using System.IO;
+using System.Linq;
+using System.Threading;
 using QuavaNex.Properties;
 using Xunit;
 
@@ -35,11 +37,13 @@ namespace QuavaNex.Tests
             monitor.carregamentoInicial(caminhoPT200);
             monitor.criaWatcherPT200(caminhoPT200);
             if (!escreveAntes) File.WriteAllText(Path.Combine(pt200, "PROG[]X.mcd"), Programa);
+            // The thread starts once the watcher's copies are done: a copy that it read while the
+            // watcher was still writing it would be rewritten empty, and the whole one deleted.
+            Thread.Sleep(1000);
             QuavaNexProgramaThread thread = new QuavaNexProgramaThread();
             thread.inicializaThread(temp);
             string saida = Path.Combine(pt200, "PROGL100.mcd");
-            // A copy taken while the file was still empty is rewritten first; the thread's next pass,
-            // ten seconds later, takes the whole file.
+            // A later copy by the watcher is rewritten on the thread's next pass, ten seconds later.
             Pastas.Espera(() => File.Exists(saida) && File.ReadAllText(saida).Contains("[Other]") && Directory.GetFiles(temp).Length == 0, 30);
             thread.pararThread();
             monitor.pararExecucaoDoWatcher();
@@ -65,6 +69,27 @@ namespace QuavaNex.Tests
 
             Assert.Contains("2 CM602-2 2 b", rodaPrograma(pt200, temp, false));
             Assert.Equal("1,CM602-1\r\n2,CM602-2\r\n", File.ReadAllText(Path.Combine(raiz, "configLinha.txt")));
+        }
+
+        [Fact]
+        public void ArquivoSemMarcaNaoImpedeOsOutrosProgramas()
+        {
+            string pt200, temp;
+            preparaPastas(out pt200, out temp);
+            // Five of each, so that in the folder's listing a program follows a name without "[]"
+            // (all five programs first is one order in 252).
+            for (int i = 0; i < 5; i++)
+            {
+                File.WriteAllText(Path.Combine(temp, "P" + i + "[]X.mcd"), Programa);
+                File.WriteAllText(Path.Combine(temp, "SEMMARCA" + i + ".mcd"), Programa);
+            }
+            QuavaNexProgramaThread thread = new QuavaNexProgramaThread();
+            thread.inicializaThread(temp);
+            Pastas.Espera(() => Directory.GetFiles(pt200).Length == 5, 15);
+            thread.pararThread();
+
+            Assert.Equal(new[] { "P0L100.mcd", "P1L100.mcd", "P2L100.mcd", "P3L100.mcd", "P4L100.mcd" }, Directory.GetFiles(pt200).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.All(Directory.GetFiles(temp), f => Assert.StartsWith("SEMMARCA", Path.GetFileName(f)));
         }
     }
 }
